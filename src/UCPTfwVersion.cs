@@ -13,6 +13,24 @@ namespace LanreRa.DevicePlugIn
 		byte m_major;
 		byte m_minor;
 		byte m_revision;
+
+		public UCPTfwVersion(LcaLonMarkObject obj)
+		{
+			m_dp = obj.GetConfigProperty(null, "UCPT", 1);
+
+			try
+			{
+				// The device holds the running firmware; the database is the fallback.
+				m_dp.SourceOptions = 1;
+				Load();
+			}
+			catch
+			{
+				m_dp.SourceOptions = 0;
+				Load();
+			}
+			m_dp.SourceOptions = 0;
+		}
 		
 		public void Load()
 		{

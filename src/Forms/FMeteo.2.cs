@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using Echelon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
-using LanreRa.Utility.Gui;
 using LanreRa.DevicePlugIn;
-using LanreRa.DevicePlugIn.Hardware;
 
 namespace LanreRa.DevicePlugIn.Forms {
     public partial class FMeteo : LanreRa.DevicePlugIn.Forms.FTemplate {

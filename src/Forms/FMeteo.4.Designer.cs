@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Echelon.LNS.Plugin;
-using Echelon.LNS;
-using Echelon.LNS.Plugin.Forms;
-using Echelon.LNS.Plugin.Model;
 using System.Windows.Forms;
 
 namespace LanreRa.DevicePlugIn.Forms

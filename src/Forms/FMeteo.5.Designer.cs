@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Echelon.LNS.Plugin.Framework;
 
 namespace LanreRa.DevicePlugIn.Forms
 {

@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Tortador.DBManager;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Configuration.UI;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using LanreRa.DevicePlugIn.DeviceConfiguration;
-using LanreRa.DevicePlugIn.DevicesData;
-using LanreRa.DevicePlugIn.DeviceLogger;
-using LanreRa.DevicePlugIn.GPSinfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using LanreRa.DevicePlugIn.Serialization;
 
 namespace LanreRa.DevicePlugIn.Forms
 {

@@ -434,7 +434,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.ResetValue_Switch.Location = new System.Drawing.Point(333, 60);
             this.ResetValue_Switch.Name = "ResetValue_Switch";
             this.ResetValue_Switch.Size = new System.Drawing.Size(203, 22);
-            this.ResetValue_Switch.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.ResetValue_Switch.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ResetValue_Switch.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.ResetValue_Switch.TabIndex = 86;
             this.ResetValue_Switch.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);
@@ -444,7 +444,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.SetValue_Switch.Location = new System.Drawing.Point(333, 32);
             this.SetValue_Switch.Name = "SetValue_Switch";
             this.SetValue_Switch.Size = new System.Drawing.Size(203, 22);
-            this.SetValue_Switch.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.SetValue_Switch.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.SetValue_Switch.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_switch;
             this.SetValue_Switch.TabIndex = 85;
             this.SetValue_Switch.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);
@@ -504,7 +504,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.ResetValue_Setting.Location = new System.Drawing.Point(333, 60);
             this.ResetValue_Setting.Name = "ResetValue_Setting";
             this.ResetValue_Setting.Size = new System.Drawing.Size(203, 22);
-            this.ResetValue_Setting.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.ResetValue_Setting.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ResetValue_Setting.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_setting;
             this.ResetValue_Setting.TabIndex = 86;
             this.ResetValue_Setting.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);
@@ -514,7 +514,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.SetValue_Setting.Location = new System.Drawing.Point(333, 32);
             this.SetValue_Setting.Name = "SetValue_Setting";
             this.SetValue_Setting.Size = new System.Drawing.Size(203, 22);
-            this.SetValue_Setting.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.SetValue_Setting.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.SetValue_Setting.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_setting;
             this.SetValue_Setting.TabIndex = 85;
             this.SetValue_Setting.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);
@@ -628,7 +628,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.ResetValue_Scene.Location = new System.Drawing.Point(333, 60);
             this.ResetValue_Scene.Name = "ResetValue_Scene";
             this.ResetValue_Scene.Size = new System.Drawing.Size(203, 22);
-            this.ResetValue_Scene.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.ResetValue_Scene.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.ResetValue_Scene.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_scene;
             this.ResetValue_Scene.TabIndex = 86;
             this.ResetValue_Scene.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);
@@ -638,7 +638,7 @@ namespace LanreRa.DevicePlugIn.Forms
             this.SetValue_Scene.Location = new System.Drawing.Point(333, 32);
             this.SetValue_Scene.Name = "SetValue_Scene";
             this.SetValue_Scene.Size = new System.Drawing.Size(203, 22);
-            this.SetValue_Scene.SNVT_occupancy = DevicePlugIn.Classes.SNVT_occupancy.OC_OCCUPIED;
+            this.SetValue_Scene.SNVT_occupancy = DevicePlugIn.SNVT_occupancy.OC_OCCUPIED;
             this.SetValue_Scene.snvtType = LanreRa.DevicePlugIn.Classes.SNVTEditor.SNVTType.SNVT_scene;
             this.SetValue_Scene.TabIndex = 85;
             this.SetValue_Scene.ValueChanged += new LanreRa.DevicePlugIn.Classes.SNVTEditor.ValueChangedEventHandler(this.EditValueChanged);

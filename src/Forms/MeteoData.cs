@@ -15,7 +15,6 @@ using LanreRa.DevicePlugIn.Forms;
 
 using System.Xml.Serialization;
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 
 namespace LanreRa.DevicePlugIn.Forms
 {
