@@ -27,15 +27,34 @@ namespace LanreRa.DevicePlugIn.Tests
 		/// <summary>Runs the program's code on a new STA thread; an exception is kept for Join.</summary>
 		public static Thread Start(Action action)
 		{
+			CloseLeftovers();
 			Thread t = new Thread(() => { try { action(); } catch (Exception ex) { Error = ex; } });
 			t.SetApartmentState(ApartmentState.STA);
 			t.IsBackground = true;
 			Error = null;
 			t.Start();
-			return t;
+			return last = t;
 		}
 
 		public static Exception Error;
+
+		static Thread last;
+
+		/// <summary>
+		/// A test that failed half-way leaves its windows open: they are closed, newest first, and its
+		/// program is waited for, so the next test starts alone.
+		/// </summary>
+		static void CloseLeftovers()
+		{
+			if (last == null) return;
+			for (int i = 0; i < 20 && last.IsAlive; i++)
+			{
+				Form[] open = Application.OpenForms.Cast<Form>().Reverse().ToArray();
+				foreach (Form f in open)
+					try { f.BeginInvoke(new Action(() => { if (f.Modal) f.DialogResult = DialogResult.Cancel; f.Close(); })); } catch { }
+				last.Join(500);
+			}
+		}
 
 		public static void Join(Thread t)
 		{
