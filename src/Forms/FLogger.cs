@@ -541,7 +541,15 @@ namespace LanreRa.DevicePlugIn.Forms
 			if (openFileDialog.ShowDialog() == DialogResult.OK) 
 			{
 				siFileName.Caption = openFileDialog.FileName;
-				DecodeLog(openFileDialog.FileName);
+				try
+				{
+					DecodeLog(openFileDialog.FileName);
+				}
+				catch(System.Exception ex)
+				{
+					XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadMeteoLogError","Si é verificato un errore durante la lettura del LOG file.")+"\n\n"+ex.Message,
+						PluginCulture.GetString("Msg.PluginError","Errore PlugIn"),MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
 			}
 		}
 

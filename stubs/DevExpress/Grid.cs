@@ -1,17 +1,26 @@
-// Stand-in for DevExpress XtraGrid (grid control, grid view, columns), built on System.Windows.Forms.
+// Stand-in for DevExpress XtraGrid (grid control, grid view, columns), built on System.Windows.Forms;
+// its exports hand on to ClosedXML (xlsx) and PDFsharp (pdf).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
+using PdfSharp.Snippets.Font;
 
 namespace DevExpress.Data
 {
@@ -140,10 +149,75 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column.ColumnEdit is RepositoryItemImageComboBox cb ? cb.GetDisplayText(v) : column.DisplayFormat.GetDisplayText(v);
         }
 
-        public void ExportToXlsx(string filePath) => throw new NotImplementedException();
-        public void ExportToPdf(string filePath) => throw new NotImplementedException();
-        public void ExportToText(string filePath) => throw new NotImplementedException();
-        public void ExportToHtml(string filePath) => throw new NotImplementedException();
+        // The exports write the visible columns' captions, then the rows as shown.
+        public void ExportToXlsx(string filePath)
+        {
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.AddWorksheet(string.IsNullOrEmpty(Name) ? "Sheet1" : Name);
+                var t = Shown();
+                for (int r = 0; r < t.Count; r++)
+                    for (int c = 0; c < t[r].Length; c++) ws.Cell(r + 1, c + 1).Value = t[r][c];
+                ws.Row(1).Style.Font.Bold = true;
+                ws.Columns().AdjustToContents();
+                wb.SaveAs(filePath);
+            }
+        }
+
+        // A4 pages, the captions atop each; columns as wide as their longest text allows.
+        public void ExportToPdf(string filePath)
+        {
+            // The core build finds no fonts here: the package's own font serves every family.
+            if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new FailsafeFontResolver();
+            var t = Shown();
+            var font = new XFont("Arial", 8);
+            var bold = new XFont("Arial", 8, XFontStyleEx.Bold);
+            var chars = t[0].Select((_, c) => t.Max(r => r[c].Length) + 2.0).ToArray();
+            const double m = 40, h = 14;
+            using (var doc = new PdfDocument())
+            {
+                for (int first = 1, per = 0; first == 1 || first < t.Count; first += per)
+                {
+                    var page = doc.AddPage();
+                    page.Size = PdfSharp.PageSize.A4;
+                    per = (int)((page.Height.Point - 2 * m) / h) - 1;
+                    using (var g = XGraphics.FromPdfPage(page))
+                        for (int r = 0; r <= per && first + r - 1 < t.Count; r++)
+                            Line(g, t[r == 0 ? 0 : first + r - 1], r == 0 ? bold : font, m, m + r * h, page.Width.Point - 2 * m, chars);
+                }
+                doc.Save(filePath);
+            }
+        }
+
+        static void Line(XGraphics g, string[] cells, XFont font, double x, double y, double w, double[] chars)
+        {
+            for (int c = 0; c < cells.Length; c++)
+            {
+                g.DrawString(cells[c], font, XBrushes.Black, x, y + font.Size);
+                x += w * chars[c] / chars.Sum();
+            }
+        }
+
+        // Tab-separated lines.
+        public void ExportToText(string filePath) =>
+            File.WriteAllLines(filePath, Shown().Select(r => string.Join("\t", r)), Encoding.UTF8);
+
+        public void ExportToHtml(string filePath)
+        {
+            var html = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + WebUtility.HtmlEncode(GridControl?.FindForm()?.Text ?? Name) + "</title></head><body>\n<table border=\"1\">\n");
+            var t = Shown();
+            for (int r = 0; r < t.Count; r++)
+                html.Append("<tr>" + string.Concat(t[r].Select(v => (r == 0 ? "<th>" : "<td>") + WebUtility.HtmlEncode(v) + (r == 0 ? "</th>" : "</td>"))) + "</tr>\n");
+            File.WriteAllText(filePath, html.Append("</table>\n</body></html>\n").ToString(), Encoding.UTF8);
+        }
+
+        List<string[]> Shown()
+        {
+            var cols = VisibleColumns.ToList();
+            var t = new List<string[]> { cols.Select(c => c.Caption ?? "").ToArray() };
+            for (int r = 0; r < RowCount; r++) t.Add(cols.Select(c => GetRowCellDisplayText(r, c)).ToArray());
+            return t;
+        }
 
         internal IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
 

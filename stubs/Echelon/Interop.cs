@@ -1,6 +1,7 @@
 // Stand-in for the Echelon LNS interop (Echelon.LNS.Interop): an in-memory LNS network with a simulated device.
 // Only the types and members that the plug-in calls; collections are 1-based ([1]..[Count]).
 using System;
+using System.Linq;
 
 namespace Echelon.LNS.Interop
 {
@@ -181,21 +182,57 @@ namespace Echelon.LNS.Interop
 		}
 	}
 
-	/// <summary>File transfer with the device; the reading and writing come with a later task.</summary>
+	/// <summary>
+	/// File transfer with the files of the target device (target 1: the device given to AddTarget; see
+	/// DeviceFiles). Every call but AddTarget reaches the device: it fails off-line or on a communication error.
+	/// </summary>
 	public class LcaFileTransfer
 	{
 		readonly Network net;
+		LcaAppDevice target;
 		internal LcaFileTransfer(Network n) { net = n; }
-		internal LcaAppDevice Target;
 
-		public void AddTarget(LcaAppDevice device) { Target = device; }
+		public void AddTarget(LcaAppDevice device) { target = device; }
+		/// <summary>The file that the calls work on, 0 .. FileCount - 1.</summary>
 		public short FileIndex { get; set; }
+		/// <summary>How many bytes ReadFile reads.</summary>
 		public int ReadBufferLength { get; set; }
+		/// <summary>Where ReadFile reads and WriteFile writes.</summary>
 		public int StartPosition { get; set; }
-		public int get_FileSize(int target) { throw new NotImplementedException(); }
-		public int get_FileCount(int target) { throw new NotImplementedException(); }
-		public string get_FileInfo(int target) { throw new NotImplementedException(); }
-		public object ReadFile() { throw new NotImplementedException(); }
-		public void WriteFile(object data) { throw new NotImplementedException(); }
+		public int get_FileCount(int target) { Reach(target); return DeviceFiles.Count(net); }
+		/// <summary>The file's name.</summary>
+		public string get_FileInfo(int target) { Reach(target); return DeviceFiles.Name(net, FileIndex); }
+		public int get_FileSize(int target) { Reach(target); return DeviceFiles.Read(net, FileIndex).Length; }
+
+		/// <summary>ReadBufferLength bytes from StartPosition (fewer at the file's end), in a 1-based array.</summary>
+		public object ReadFile()
+		{
+			byte[] f = File();
+			int n = Math.Min(ReadBufferLength, f.Length - StartPosition);
+			Array a = Array.CreateInstance(typeof(byte), new[] { Math.Max(0, n) }, new[] { 1 });
+			for (int i = 0; i < n; i++) a.SetValue(f[StartPosition + i], i + 1);
+			return a;
+		}
+
+		/// <summary>Writes data at StartPosition; the file then ends after it. The device keeps the file.</summary>
+		public void WriteFile(object data)
+		{
+			byte[] f = File();
+			DeviceFiles.Write(net, FileIndex, f.Take(StartPosition).Concat(StandIn.Bytes(data)).ToArray());
+		}
+
+		byte[] File()
+		{
+			Reach(1);
+			byte[] f = DeviceFiles.Read(net, FileIndex);
+			if (StartPosition < 0 || StartPosition > f.Length) throw net.Fail(Network.ErrLength, "Position " + StartPosition + " is outside file " + FileIndex + ".");
+			return f;
+		}
+
+		void Reach(int t)
+		{
+			if (t != 1 || target == null) throw net.Fail(Network.ErrNotFound, "No file transfer target " + t + ".");
+			net.Reach();
+		}
 	}
 }

@@ -39,7 +39,8 @@ namespace Echelon.LNS.Interop
 
 	/// <summary>
 	/// One opened network. Values are kept by key: "db|" or "dev|" + CP key (database and device value
-	/// of a CP), "ext|" + extension key. Writes go to the open transaction, or are committed at once.
+	/// of a CP), "ext|" + extension key, "file|" + index (a file written to the device). Writes go to the
+	/// open transaction, or are committed at once.
 	/// </summary>
 	internal class Network
 	{
@@ -53,6 +54,8 @@ namespace Echelon.LNS.Interop
 		internal LcaAppDevice Device;
 		internal readonly List<LcaLonMarkObject> Objects = new List<LcaLonMarkObject>();
 		internal readonly Dictionary<string, byte[]> Defaults = new Dictionary<string, byte[]>();
+		/// <summary>The device's files by index: name and content words (see DeviceFiles).</summary>
+		internal readonly Dictionary<int, string[]> Files = new Dictionary<int, string[]>();
 		internal readonly SimulatedDevice Sim;
 		readonly Dictionary<string, byte[]> store = new Dictionary<string, byte[]>();
 		Dictionary<string, byte[]> pending;
@@ -82,6 +85,7 @@ namespace Echelon.LNS.Interop
 					case "cp":
 						Defaults[CpKey(obj, w[1], int.Parse(w[2]), w[3] == "-" ? null : w[3])] = StandIn.Hex(string.Concat(w.Skip(4)));
 						break;
+					case "file": Files[int.Parse(w[1])] = w.Skip(2).ToArray(); break;
 					default: throw new FormatException(dataFile + ": unknown line: " + raw);
 				}
 			}
@@ -122,9 +126,10 @@ namespace Echelon.LNS.Interop
 			return v;
 		}
 
-		internal void Put(string key, byte[] value)
+		/// <summary>Keeps a value: in the open transaction, or (none open, or now) committed at once.</summary>
+		internal void Put(string key, byte[] value, bool now = false)
 		{
-			if (pending != null) pending[key] = value;
+			if (pending != null && !now) pending[key] = value;
 			else { store[key] = value; Save(); }
 		}
 

@@ -13,8 +13,12 @@ namespace Echelon.LNS.Interop
 	{
 		internal const int RequestCode = 0x7d, ReplyCode = 0x3d;
 		const double RestartSeconds = 2;
+		const int SectorSize = 512; // the flash sector size
+		const string FirmwareKey = "fw|image"; // the firmware image's key in the device's saved state
 		readonly Network net;
 		DateTime restartUntil;
+		byte[] image; // the image being downloaded (null: no download), its bytes received and flashed
+		int received, flashed;
 
 		internal SimulatedDevice(Network n) { net = n; }
 
@@ -52,10 +56,35 @@ namespace Echelon.LNS.Interop
 			{
 				case 0x800a: // reset: the device restarts
 					restartUntil = DateTime.Now.AddSeconds(RestartSeconds);
+					image = null;
 					return new byte[] { 0x80, 0x00 };
-				// Firmware download (group 0x82, see FFwUpgrade): add its handlers here.
+				// Firmware download. Replies: 0x82, status (0 ok, 4 failed)
+				// [, next sector size high byte first]. Start: the image size, high byte first.
+				case 0x8201:
+					image = new byte[m[2] << 24 | m[3] << 16 | m[4] << 8 | m[5]];
+					received = flashed = 0;
+					return Sector();
+				case 0x8202: // write: offset (high byte first), count, data; in order, within the sector
+					int off = m[2] << 24 | m[3] << 16 | m[4] << 8 | m[5], n = m[6];
+					if (image == null || off != received || m.Length != n + 8 || off + n > image.Length || off + n > flashed + SectorSize)
+						return Status(4);
+					Array.Copy(m, 7, image, off, n);
+					received += n;
+					return Status(0);
+				case 0x8203: // flash the bytes received
+					if (image == null) return Status(4);
+					flashed = received;
+					return Sector();
+				case 0x8204: // end: a whole image whose header's length field (bytes 24-27, low byte first) is right becomes the firmware
+					bool ok = image != null && flashed == image.Length && image.Length >= 76 && BitConverter.ToInt32(image, 24) == image.Length - 76;
+					if (ok) net.Put(FirmwareKey, image, true);
+					image = null;
+					return Status(ok ? 0 : 4);
 			}
 			return null;
 		}
+
+		static byte[] Status(int s) { return new byte[] { 0x82, (byte)s }; }
+		static byte[] Sector() { return new byte[] { 0x82, 0, 0, 0, SectorSize >> 8, SectorSize & 0xff }; }
 	}
 }

@@ -36,6 +36,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			{
 				st.Language = 0;
 				st.Save();
+				PluginCulture.SetLanguage(0);
 			}
 		}
 
