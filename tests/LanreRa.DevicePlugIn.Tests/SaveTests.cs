@@ -107,7 +107,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			var t = Net.Start(net);
 			MainForm f = Net.Main();
 			Net.Click(f, "btnSysConfig");
-			Page.Set(Page.Shown(f, "m_FSysConfig"), "teIpAddress", "10.0.0.7");
+			Page.Set(Page.Shown(f, "m_FSysConfig"), "teIpAddress", "127.0.0.7");
 			Net.Click(f, "btnSave");
 			// While the device restarts, Test answers 1.
 			Ui.WaitFor(() => f.m_device.Test() == 1 ? "restarting" : null);
@@ -117,7 +117,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			t = Net.Start(net);
 			f = Net.Main();
 			Net.Click(f, "btnSysConfig");
-			Assert.Equal("10.0.0.7", Page.Get(Page.Shown(f, "m_FSysConfig"), "teIpAddress"));
+			Assert.Equal("127.0.0.7", Page.Get(Page.Shown(f, "m_FSysConfig"), "teIpAddress"));
 			Assert.False(Page.Unsaved(f));
 			Net.Close(f, t);
 		}
