@@ -44,7 +44,7 @@ namespace LanreRa.DevicePlugIn.Tests
 		/// A test that failed half-way leaves its windows open: they are closed, newest first, and its
 		/// program is waited for, so the next test starts alone.
 		/// </summary>
-		static void CloseLeftovers()
+		public static void CloseLeftovers()
 		{
 			if (last == null) return;
 			for (int i = 0; i < 20 && last.IsAlive; i++)
@@ -135,5 +135,14 @@ namespace LanreRa.DevicePlugIn.Tests
 		}
 
 		static void Assert(bool ok, string what) { if (!ok) throw new TimeoutException(what); }
+	}
+
+	/// <summary>The UI tests run one at a time; when the last is done, no window of theirs stays open.</summary>
+	[Xunit.CollectionDefinition("ui")]
+	public class UiCollection : Xunit.ICollectionFixture<UiCleanup> { }
+
+	public class UiCleanup : IDisposable
+	{
+		public void Dispose() { Ui.CloseLeftovers(); }
 	}
 }
