@@ -146,12 +146,7 @@ namespace LanreRa.DevicePlugIn.Tests
 		{
 			ButtonEdit be = Ui.Field<ButtonEdit>(fw, "beFile");
 			Ui.Do(fw, () => ((Button)be.Controls[0]).PerformClick());
-			Form d = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm"));
-			Ui.On(d, () =>
-			{
-				d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-				d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-			});
+			Ui.FileDialog(path);
 		}
 
 		/// <summary>Waits for the success message; the progress bar is full then.</summary>

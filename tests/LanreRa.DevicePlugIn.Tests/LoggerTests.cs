@@ -35,7 +35,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			Assert.Equal("LOG Initialization", rows.Last()[2]);
 
 			Click(l, "btnLoad");
-			FileDialog(log);
+			Ui.FileDialog(log);
 			Assert.Equal(rows, Rows(l));
 			Close(l, f, t);
 		}
@@ -50,7 +50,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			Net.Click(f, "btnDataLogger");
 			FLogger l = Ui.Form<FLogger>();
 			Click(l, "btnLoad");
-			FileDialog(bad);
+			Ui.FileDialog(bad);
 			Form box = Ui.MessageBox();
 			Assert.Contains("lettura del LOG file", Ui.Text(box));
 			Ui.Answer(box, DialogResult.OK);
@@ -66,7 +66,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			FLogger l = Ui.Form<FLogger>();
 			string log = Temp(".log");
 			Click(l, "btnDownload");
-			FileDialog(log);
+			Ui.FileDialog(log);
 			Form box = Ui.MessageBox();
 			Assert.Contains("does not answer", Ui.Text(box));
 			Ui.Answer(box, DialogResult.OK);
@@ -128,7 +128,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			FLogger l = Download(f, out _);
 			string file = Temp(ext);
 			Click(l, item);
-			FileDialog(file);
+			Ui.FileDialog(file);
 			Ui.WaitFor(() => Ui.On(l, () => l.Cursor == Cursors.Default && File.Exists(file)) ? file : null);
 			check(Rows(l), file);
 			Close(l, f, t);
@@ -141,23 +141,12 @@ namespace LanreRa.DevicePlugIn.Tests
 			FLogger l = Ui.Form<FLogger>();
 			log = Temp(".log");
 			Click(l, "btnDownload");
-			FileDialog(log);
+			Ui.FileDialog(log);
 			Ui.WaitFor(() => Ui.On(l, () => Ui.Field<GridView>(l, "gridView").RowCount) > 0 ? l : null);
 			return l;
 		}
 
 		static void Click(FLogger l, string item) { Ui.Do(l, () => Ui.Field<BarButtonItem>(l, item).PerformClick()); }
-
-		/// <summary>Answers the program's file dialog as a user does: types the file name and presses Save or Open.</summary>
-		static void FileDialog(string path)
-		{
-			Form d = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm"));
-			Ui.Do(d, () =>
-			{
-				Ui.All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-				((Button)d.AcceptButton).PerformClick();
-			});
-		}
 
 		/// <summary>The grid as shown: the visible columns' captions, then each row's cell texts.</summary>
 		static string[][] Rows(FLogger l)

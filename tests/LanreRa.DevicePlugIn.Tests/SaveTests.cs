@@ -122,17 +122,6 @@ namespace LanreRa.DevicePlugIn.Tests
 			Net.Close(f, t);
 		}
 
-		/// <summary>
-		/// Answers the program's file dialog (MainForm field dialog; under Mono it shows as a form of its own):
-		/// types the path into its file name box and presses its Save/Open button.
-		/// </summary>
-		static void AnswerFileDialog(MainForm f, string dialog, string path)
-		{
-			FileDialog d = Ui.Field<FileDialog>(f, dialog);
-			Button ok = Ui.WaitFor(() => Ui.Field<Button>(d, "openSaveButton"), b => b.FindForm() != null && b.FindForm().Visible);
-			Ui.On(ok, () => { Ui.Field<ComboBox>(d, "fileNameComboBox").Text = path; ok.PerformClick(); });
-		}
-
 		/// <summary>Clicks Export (answering its save-first question, if asked, with Yes) and saves to a new file.</summary>
 		static string Export(MainForm f, bool unsaved)
 		{
@@ -144,7 +133,7 @@ namespace LanreRa.DevicePlugIn.Tests
 				Assert.Contains("salvare le modifiche", Ui.Text(box));
 				Ui.Answer(box, DialogResult.Yes);
 			}
-			AnswerFileDialog(f, "saveFileDialog", file);
+			Ui.FileDialog(file);
 			// The file is complete when the program has closed it (it holds it open for writing till then).
 			Ui.WaitFor(() => { try { return File.ReadAllBytes(file); } catch (IOException) { return null; } });
 			return file;
@@ -164,7 +153,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			t = Net.Start(Net.Copy());
 			f = Net.Main();
 			Net.Click(f, "btnImport");
-			AnswerFileDialog(f, "openFileDialog", file);
+			Ui.FileDialog(file);
 			Ui.WaitFor(() => Page.Unsaved(f) ? "imported" : null);
 			Net.Click(f, "btnRelayObj");
 			Assert.Equal(2.5m, Page.Get(Page.Shown(f, "m_FRelay"), "seRLOnDelay"));
@@ -183,7 +172,7 @@ namespace LanreRa.DevicePlugIn.Tests
 			var t = Net.Start(Net.Copy(), 3);
 			MainForm f = Net.Main();
 			Net.Click(f, "btnImport");
-			AnswerFileDialog(f, "openFileDialog", file);
+			Ui.FileDialog(file);
 			Form box = Ui.MessageBox();
 			Assert.Contains("Formato del file non valido.", Ui.Text(box));
 			Ui.Answer(box, DialogResult.OK);

@@ -88,6 +88,20 @@ namespace LanreRa.DevicePlugIn.Tests
 			return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox")));
 		}
 
+		/// <summary>
+		/// Answers the program's file dialog as a user does (under Mono it is a form of its own): types the
+		/// file name into its name box and presses its Save or Open button.
+		/// </summary>
+		public static void FileDialog(string path)
+		{
+			Form d = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm"));
+			On(d, () =>
+			{
+				All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				((Button)d.AcceptButton).PerformClick();
+			});
+		}
+
 		/// <summary>Every label text of a message box, joined.</summary>
 		public static string Text(Form box)
 		{
