@@ -54,7 +54,7 @@ namespace LanreRa.DevicePlugIn
 				
 				ba2 = encoding.GetBytes(m_value);
 				// Text that encodes to more than 31 bytes would not fit the array, which is why
-				// the setter limits the length.
+				// the setter limits the encoded length.
 				ba2.CopyTo(ba, 0);
 
 				return WriteCP(ba);
@@ -72,9 +72,9 @@ namespace LanreRa.DevicePlugIn
 			}
 			set
 			{
-				// Only character count is checked, so multi-byte UTF-8 characters can still
-				// produce more bytes than characters.
-				if (string.Compare(m_value, value) != 0  &&  value.Length < m_cp_lenght)
+				// The UTF-8 byte count is checked, as multi-byte characters give more bytes than
+				// characters.
+				if (string.Compare(m_value, value) != 0  &&  Encoding.UTF8.GetByteCount(value) < m_cp_lenght)
 				{
 					m_value = value;
 

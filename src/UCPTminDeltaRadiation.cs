@@ -62,9 +62,9 @@ namespace LanreRa.DevicePlugIn
             {
                 if (m_value != value)
                 {
-                    // 327.675 is 65535 / 20, the largest value the two bytes can hold.
-                    if (value > 327.675m)
-                        m_value = 327.675m;
+                    // 3276.75 is 65535 / 20, the largest value the two bytes can hold.
+                    if (value > 3276.75m)
+                        m_value = 3276.75m;
 
                     else if (value < 0)
                         m_value = 0;

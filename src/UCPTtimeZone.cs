@@ -55,12 +55,12 @@ namespace LanreRa.DevicePlugIn
 				byte[] ba = new byte[m_cp_lenght];
 				ba[0] = m_TimeZone;
 
-				// Positive offsets from 0 to 24 are written as they are, and larger ones as 23.
+				// Positive offsets from 0 to 23 are written as they are, and larger ones as 23.
 				// Negative offsets down to −23 are stored plus 256, for example −5 as 251, and
 				// anything lower as 233.
 				if(m_Offset >= 0)
 				{
-					if(m_Offset <= 24)
+					if(m_Offset <= 23)
 						ba[1] = Convert.ToByte(m_Offset);
 					else
 						ba[1] = 23;

@@ -625,10 +625,10 @@ namespace LanreRa.DevicePlugIn.Classes
 					// DoValidate commits any typed but unconfirmed text, so Value and EditValue
 					// below reflect what the user typed.
 					seSwitchValue.DoValidate();
-					// A null EditValue, set by the Invalid button, is passed as 255 so the
+					// A null EditValue, set by the Invalid button, is passed as 127.5 so the
 					// formatter prints "127.5" without a percent sign. The stored value becomes
 					// 127.5.
-					text = SNVTSwitchFormat(cbSwitchState.SelectedIndex, null == seSwitchValue.EditValue ? 255 : seSwitchValue.Value);
+					text = SNVTSwitchFormat(cbSwitchState.SelectedIndex, null == seSwitchValue.EditValue ? 127.5m : seSwitchValue.Value);
 					m_SNVT_switch.State = Utility.GetComboBoxFunction(cbSwitchState);
 					if(null == seSwitchValue.EditValue)
 						m_SNVT_switch.Value = 127.5m;
@@ -639,9 +639,9 @@ namespace LanreRa.DevicePlugIn.Classes
 				{
 					seSettingSetting.DoValidate();
 					seSettingRotation.DoValidate();
-					// Same scheme for both numbers: null setting passes 255 and stores 127.5, null
-					// rotation passes 32767 and stores 655.34.
-					text = SNVTSettingFormat(cbSettingFunction.SelectedIndex, null == seSettingSetting.EditValue ? 255 : seSettingSetting.Value, null == seSettingRotation.EditValue ? 32767 : seSettingRotation.Value);
+					// Same scheme for both numbers: null setting passes and stores 127.5, null
+					// rotation passes and stores 655.34.
+					text = SNVTSettingFormat(cbSettingFunction.SelectedIndex, null == seSettingSetting.EditValue ? 127.5m : seSettingSetting.Value, null == seSettingRotation.EditValue ? 655.34m : seSettingRotation.Value);
 					m_SNVT_setting.Function = Utility.GetComboBoxFunction(cbSettingFunction);
 					if(null == seSettingSetting.EditValue)
 						m_SNVT_setting.Setting = 127.5m;
@@ -697,13 +697,14 @@ namespace LanreRa.DevicePlugIn.Classes
 					case SNVTType.SNVT_switch:
 						((DevExpress.XtraEditors.PopupContainerEdit)sender).Properties.PopupControl = popupContainerSwitch;
 						Utility.InitComboBoxFunction(m_SNVT_switch.State, ref cbSwitchState);
-						seSwitchValue.Value = m_SNVT_switch.Value;
+						// The invalid value 127.5 reopens as a null EditValue, as the Invalid button left it.
+						seSwitchValue.EditValue = m_SNVT_switch.Value == 127.5m ? null : (object)m_SNVT_switch.Value;
 						break;
 					case SNVTType.SNVT_setting:
 						((DevExpress.XtraEditors.PopupContainerEdit)sender).Properties.PopupControl = popupContainerSetting;
 						Utility.InitComboBoxFunction(m_SNVT_setting.Function, ref cbSettingFunction);
-						seSettingSetting.Value = m_SNVT_setting.Setting;
-						seSettingRotation.Value = m_SNVT_setting.Rotation;
+						seSettingSetting.EditValue = m_SNVT_setting.Setting == 127.5m ? null : (object)m_SNVT_setting.Setting;
+						seSettingRotation.EditValue = m_SNVT_setting.Rotation == 655.34m ? null : (object)m_SNVT_setting.Rotation;
 						break;
 					case SNVTType.SNVT_scene:
 						((DevExpress.XtraEditors.PopupContainerEdit)sender).Properties.PopupControl = popupContainerScene;
@@ -762,11 +763,11 @@ namespace LanreRa.DevicePlugIn.Classes
 			if(state >= 0 && state < 2)
 				_state = (string)cbSwitchState.Properties.Items[state];
 
-			// For example, state 1 and value 50 give " SW_ON   50.0%", while value 255 gives "
-			// SW_ON   127.5".
+			// For example, state 1 and value 50 give " SW_ON   50.0%", while the invalid value
+			// 127.5 gives " SW_ON   127.5".
 			return string.Format(" {0}   {1}",
 				_state,
-				value == (decimal)255 ? "127.5" : value.ToString("0.0") + "%");
+				value == 127.5m ? "127.5" : value.ToString("0.0") + "%");
 		}
 
 		private string SNVTSettingFormat(int function, decimal setting, decimal rotation)
@@ -778,8 +779,8 @@ namespace LanreRa.DevicePlugIn.Classes
 
 			return string.Format(" {0}   {1}   {2}" ,
 				_function,
-				setting == (decimal)255 ? "127.5" : setting.ToString("0.0") + "%",
-				rotation == (decimal)32767 ? "655.34" : rotation.ToString("0.00") + "°");
+				setting == 127.5m ? "127.5" : setting.ToString("0.0") + "%",
+				rotation == 655.34m ? "655.34" : rotation.ToString("0.00") + "°");
 		}
 
 		private string SNVTSceneFormat(int function, int scene_nr)

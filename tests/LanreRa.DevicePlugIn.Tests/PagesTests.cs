@@ -81,7 +81,15 @@ namespace LanreRa.DevicePlugIn.Tests
 			Page.Shown(f, "m_FRelay");
 			Net.Click(f, "btnNodeObj");
 			Assert.Equal("Tetto", Page.Get(Page.Shown(f, "m_FNodeObj"), "teLocation"));
-			Page.Close(f, t, DialogResult.No);
+
+			// Typed a letter at a time: the location keeps what fits its 31 bytes (with the end zero) and saves.
+			string typed = "Più su, là nella città è già";
+			for (int i = 1; i <= typed.Length; i++)
+				Page.Set(p, "teLocation", typed.Substring(0, i));
+			Net.Click(f, "btnSave");
+			Ui.WaitFor(() => Page.Unsaved(f) ? null : "saved");
+			Assert.Equal("Più su, là nella città è g", Ui.On(f, () => f.cpLocation.Value));
+			Net.Close(f, t);
 		}
 
 		[Fact]
@@ -127,6 +135,8 @@ namespace LanreRa.DevicePlugIn.Tests
 			Assert.Equal(5.0m, Page.Get(p, "seMaxSendT_Twilight"));
 			Assert.Equal(500m, Page.Get(p, "seStationHeight"));
 			Page.Set(p, "ceRainInvertOut", true);
+			Page.Set(p, "seMinDelta_GlobalRad", 1000m);
+			Assert.Equal(1000m, f.cpGlobalRadMinDelta.Value);
 			Assert.True(f.cpRainInvertOut.NeedToSave() && f.cpRainInvertOut.Value == 4);
 
 			Net.Click(f, "btnNodeObj");
@@ -172,6 +182,14 @@ namespace LanreRa.DevicePlugIn.Tests
 			Ui.On(p, () => { Ui.Field<ComboBoxEdit>(high, "cbSwitchState").SelectedIndex = 0; Ui.Field<SpinEdit>(high, "seSwitchValue").Value = 50; pe.ClosePopup(); });
 			Assert.Contains("SW_OFF   50.0%", Ui.On(p, () => pe.Text));
 			Assert.True(f.cpLevelCompare[2].NeedToSave() && f.cpLevelCompare[2].switchOutput.HighValue.Value == 50);
+
+			// Marked invalid, the value stays invalid when the popup is opened and closed again unchanged.
+			Ui.On(p, () => pe.ShowPopup());
+			Ui.On(p, () => { ((Button)Ui.Field<ButtonEdit>(high, "btnSwitchValueInvalid").Controls[0]).PerformClick(); pe.ClosePopup(); });
+			Ui.On(p, () => pe.ShowPopup());
+			Ui.On(p, () => pe.ClosePopup());
+			Assert.EndsWith("SW_OFF   127.5", Ui.On(p, () => pe.Text));
+			Assert.Equal(127.5m, f.cpLevelCompare[2].switchOutput.HighValue.Value);
 
 			Page.Menu(f, "btnLevelCompareObj", "pmCompareObj", 7);
 			Ui.WaitFor(() => Page.Get(p, "seMaxSendT_Switch"), v => (decimal)v == 0m);
