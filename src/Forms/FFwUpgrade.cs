@@ -51,6 +51,10 @@ namespace LanreRa.DevicePlugIn.Forms
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.pingSender != null))
+            {
+                this.pingSender.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -413,6 +417,7 @@ namespace LanreRa.DevicePlugIn.Forms
                         }
                     }
                 }
+                stream.Close();
             }
         }
 
@@ -420,13 +425,15 @@ namespace LanreRa.DevicePlugIn.Forms
         {
             // Pressed during a transfer, the button asks the worker to stop through
             // terminate_download, and the worker then reports Aborted. An FTP upload runs on the
-            // UI thread, so the abort is reported here directly.
+            // UI thread, and in the reboot wait the worker has ended, so the abort is reported
+            // here directly.
             if (this.downloading)
             {
+                bool rebooting = this.tmTimeout.Enabled;
                 this.downloading = false;
                 this.terminate_download = true;
                 this.tmTimeout.Stop();
-                if (this.ceFTP.Checked)
+                if (this.ceFTP.Checked || rebooting)
                 {
                     this.Notify(EventType.Aborted, 0, "");
                 }
@@ -494,6 +501,8 @@ namespace LanreRa.DevicePlugIn.Forms
 
         public void DownloadFTP()
         {
+            Stream requestStream = null;
+            FileStream stream2 = null;
             try
             {
                 // The image is stored by FTP to this fixed path on the device. The timeout of
@@ -503,11 +512,11 @@ namespace LanreRa.DevicePlugIn.Forms
                 request.Credentials = new NetworkCredential(this.teUserName.Text, this.tePwd.Text);
                 request.UseBinary = true;
                 request.Timeout = 0xbb8;
-                Stream requestStream = request.GetRequestStream();
+                requestStream = request.GetRequestStream();
                 byte[] buffer = new byte[0x400];
                 int num = 0;
                 int num2 = 0;
-                FileStream stream2 = File.OpenRead(this.beFile.Text);
+                stream2 = File.OpenRead(this.beFile.Text);
                 this.pbDownload.Properties.Maximum = (int) stream2.Length;
                 // The loop ends on a zero-length read. That last pass writes zero bytes and adds
                 // nothing to the progress count.
@@ -539,6 +548,20 @@ namespace LanreRa.DevicePlugIn.Forms
             finally
             {
                 this.btnClose.Enabled = true;
+                if (stream2 != null)
+                {
+                    stream2.Close();
+                }
+                try
+                {
+                    if (requestStream != null)
+                    {
+                        requestStream.Close();
+                    }
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -635,7 +658,7 @@ namespace LanreRa.DevicePlugIn.Forms
                 if (this.ceFTP.Checked)
                 {
                     this.ip = IPAddress.Parse(this.teIpAddress.Text);
-                    this.pingSender = new Ping();
+                    this.pingSender = this.pingSender ?? new Ping();
                 }
                 else
                 {
@@ -645,12 +668,13 @@ namespace LanreRa.DevicePlugIn.Forms
                     requestDataPoint.RawValue = new byte[] { 128, 10, 0, 0x76 };
                     requestDataPoint.Write();
                 }
-                // Any failure while preparing the reboot is swallowed, and the timer is then never
+                // A failure while preparing the reboot is reported, and the timer is then never
                 // started.
                 this.tmTimeout.Start();
             }
-            catch
+            catch (Exception exception)
             {
+                this.Notify(EventType.Exception, 0, exception.Message);
             }
         }
 
@@ -718,23 +742,29 @@ namespace LanreRa.DevicePlugIn.Forms
         /// </summary>
         private void DownloadThread()
         {
+            FileStream stream = null;
             try
             {
                 bool failed = false;
-                int packetSize = this.ceShortPacket.Checked ? 50 : 200;
+                int packetSize = 0;
+                // The controls are read and set on the UI thread.
+                base.Invoke(new MethodInvoker(delegate
+                {
+                    packetSize = this.ceShortPacket.Checked ? 50 : 200;
+                    stream = File.OpenRead(this.beFile.Text);
+                    this.pbDownload.Properties.Maximum = (int) stream.Length;
+                }));
                 byte[] ba = new byte[packetSize];
-                FileStream stream = File.OpenRead(this.beFile.Text);
-                this.pbDownload.Properties.Maximum = (int) stream.Length;
                 LcaMsgMonitorPoint mp = (LcaMsgMonitorPoint) this.m_device.GetMessagePoint(1);
                 int result;
                 do
                 {
-                    // Start is retried every 100 ms while the device answers with a negative
-                    // status, until it accepts or the user aborts.
+                    // Start is retried every 100 ms while the device answers busy (-1), until it
+                    // accepts or the user aborts.
                     result = this.ApplStartDownload(mp, (int) stream.Length);
                     Thread.Sleep(100);
                 }
-                while ((result < 0) && !this.terminate_download);
+                while ((result == -1) && !this.terminate_download);
                 if (this.terminate_download)
                 {
                     this.ApplEndDownload(mp);
@@ -799,6 +829,7 @@ namespace LanreRa.DevicePlugIn.Forms
                         if (result <= 0)
                         {
                             this.Notify(EventType.ErrorApplFlashSector, result, "");
+                            failed = true;
                             break;
                         }
                         // A successful flash returns the size of the next sector, which restarts
@@ -810,8 +841,8 @@ namespace LanreRa.DevicePlugIn.Forms
                         }
                     }
                     // End-download is sent on every path out of the loop, including aborts and
-                    // write failures, so the device leaves download mode. A failed write has
-                    // already been reported, so it is not reported again.
+                    // write failures, so the device leaves download mode. A failed write or flash
+                    // has already been reported, so it is not reported again.
                     result = this.ApplEndDownload(mp);
                     if (this.terminate_download)
                     {
@@ -834,6 +865,13 @@ namespace LanreRa.DevicePlugIn.Forms
             catch (Exception exception)
             {
                 this.Notify(EventType.Exception, 0, exception.Message);
+            }
+            finally
+            {
+                if (stream != null)
+                {
+                    stream.Close();
+                }
             }
         }
 

@@ -48,7 +48,7 @@ namespace Echelon.LNS.Interop
 
 		internal string Name = "";
 		internal int MgmtMode;
-		internal bool CommError, Commissioned;
+		internal bool CommError, Commissioned, FlashError;
 		internal readonly LcaError Error = new LcaError();
 		internal readonly LcaSystem System;
 		internal LcaAppDevice Device;
@@ -78,6 +78,7 @@ namespace Echelon.LNS.Interop
 					case "commissioned": Commissioned = w[1] == "1"; break;
 					case "mgmtmode": MgmtMode = int.Parse(w[1]); break;
 					case "commerror": CommError = w[1] == "1"; break;
+					case "flasherror": FlashError = w[1] == "1"; break;
 					case "object":
 						obj = int.Parse(w[1]);
 						Objects.Add(new LcaLonMarkObject(this, obj, string.Join(" ", w.Skip(2))));

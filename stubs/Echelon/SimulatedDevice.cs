@@ -58,7 +58,7 @@ namespace Echelon.LNS.Interop
 					restartUntil = DateTime.Now.AddSeconds(RestartSeconds);
 					image = null;
 					return new byte[] { 0x80, 0x00 };
-				// Firmware download. Replies: 0x82, status (0 ok, 4 failed)
+				// Firmware download. Replies: 0x82, status (0 ok, 3 flash error, 4 failed)
 				// [, next sector size high byte first]. Start: the image size, high byte first.
 				case 0x8201:
 					image = new byte[m[2] << 24 | m[3] << 16 | m[4] << 8 | m[5]];
@@ -73,6 +73,7 @@ namespace Echelon.LNS.Interop
 					return Status(0);
 				case 0x8203: // flash the bytes received
 					if (image == null) return Status(4);
+					if (net.FlashError) return Status(3);
 					flashed = received;
 					return Sector();
 				case 0x8204: // end: a whole image whose header's length field (bytes 24-27, low byte first) is right becomes the firmware

@@ -24,9 +24,33 @@ namespace LanreRa.DevicePlugIn.Tests
 			MainForm f = Net.Main();
 			FFwUpgrade fw = Open(f);
 			Choose(fw, dl);
-			Press(fw, "btnAction");
-			Success(fw);
+			// The transfer's worker thread must leave the dialog's controls to the UI thread.
+			Control.CheckForIllegalCrossThreadCalls = true;
+			try
+			{
+				Press(fw, "btnAction");
+				Success(fw);
+			}
+			finally { Control.CheckForIllegalCrossThreadCalls = false; }
 			Assert.Equal(File.ReadAllBytes(dl), Firmware(net));
+			Close(f, fw, t);
+		}
+
+		[Fact]
+		public void FlashErrorIsTheOnlyReportAndDeviceKeepsNoImage()
+		{
+			string net = Net.Copy("flasherror 0", "flasherror 1");
+			var t = Net.Start(net);
+			MainForm f = Net.Main();
+			FFwUpgrade fw = Open(f);
+			Choose(fw, Dl("LanreRa", 1000));
+			Press(fw, "btnAction");
+			Form box = Ui.MessageBox();
+			Assert.Contains("ApplFlashSector(). Code = -3", Ui.Text(box));
+			Ui.Answer(box, DialogResult.OK);
+			Thread.Sleep(1000);
+			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), x => x.Visible && x.GetType().Name.Contains("MessageBox"));
+			Assert.Null(Firmware(net));
 			Close(f, fw, t);
 		}
 
