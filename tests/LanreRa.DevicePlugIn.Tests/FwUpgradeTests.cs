@@ -154,13 +154,14 @@ namespace LanreRa.DevicePlugIn.Tests
 		}
 
 		/// <summary>
-		/// Closes the dialog with its Close button, then the program. The dialog is disposed here: MainForm
-		/// never disposes it, and Mono's finalizer of an undisposed owned form fails when the test domain unloads.
+		/// Closes the dialog with its Close button, then the program. The dialog is disposed here, once its
+		/// ShowDialog has returned: MainForm never disposes it, and Mono's finalizer of an undisposed owned
+		/// form fails when the test domain unloads.
 		/// </summary>
 		static void Close(MainForm f, FFwUpgrade fw, Thread t)
 		{
 			Press(fw, "btnClose");
-			Ui.WaitFor(() => Ui.On(f, () => fw.Visible), v => !v);
+			Ui.WaitFor(() => Ui.On(f, () => fw.Visible || fw.Modal), v => !v);
 			Ui.On(f, () => fw.Dispose());
 			Net.Close(f, t);
 		}
