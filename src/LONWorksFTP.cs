@@ -56,11 +56,13 @@ namespace LanreRa.DevicePlugIn
                     // 1-based; a 0-based copy here would shift every byte by one.
                     data[k] = (byte)ret.GetValue(k + 1);
                 }
-                FileStream dest = System.IO.File.Create(dst_file);
-                dest.Write(data, 0, data.Length);
-                long size = dest.Length;
-                dest.Close();
-                return (size);
+                using (FileStream dest = System.IO.File.Create(dst_file))
+                {
+                    dest.Write(data, 0, data.Length);
+                    long size = dest.Length;
+                    dest.Close();
+                    return (size);
+                }
             }
             catch (Exception error)
             {
@@ -133,12 +135,14 @@ namespace LanreRa.DevicePlugIn
             try
             {
                 this.m_ftp.FileIndex = (short)file_index;
-                FileStream source = System.IO.File.OpenRead(src_file);
-                byte[] data = new byte[source.Length];
-                source.Read(data, 0, (int)source.Length);
-                this.m_ftp.WriteFile(data);
-                source.Close();
-                return (data.Length);
+                using (FileStream source = System.IO.File.OpenRead(src_file))
+                {
+                    byte[] data = new byte[source.Length];
+                    source.Read(data, 0, (int)source.Length);
+                    this.m_ftp.WriteFile(data);
+                    source.Close();
+                    return (data.Length);
+                }
             }
             catch (Exception error)
             {

@@ -1686,7 +1686,7 @@ namespace LanreRa.DevicePlugIn.Forms
         this.defaultLookAndFeel.LookAndFeel.SkinName = m_setting.Skin;
         PluginCulture.Translate(this);
 
-        tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + cpVersion.VersionString + "  ";
+        tsDeviceVersion.Caption = PluginCulture.GetString("MainForm.tsDeviceVersion", " Versione: ") + (cpVersion != null ? cpVersion.VersionString : "???") + "  ";
         tsDeviceName.Caption  = PluginCulture.GetString("MainForm.tsDeviceName", " Dispositivo: ") + m_device.Name + "  ";
 
         if (m_ActiveForm == m_FSysConfig)
@@ -1962,8 +1962,12 @@ namespace LanreRa.DevicePlugIn.Forms
         
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -1999,8 +2003,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2036,8 +2044,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2073,8 +2085,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2109,8 +2125,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2148,8 +2168,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2187,8 +2211,12 @@ namespace LanreRa.DevicePlugIn.Forms
 
         HighlightMenuButton();
       }
-      catch
-      {}
+      catch (Exception ex)
+      {
+        XtraMessageBox.Show(PluginCulture.GetString("Msg.ReadConfigError", "Si é verificato un errore durante la lettura dei parametri di configurazione.\n") + ex.Message,
+                            PluginCulture.GetString("Msg.PluginError", "Errore PlugIn"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+      }
       finally
       {
         this.Cursor = Cursors.Default;
@@ -2217,12 +2245,13 @@ namespace LanreRa.DevicePlugIn.Forms
 
       if (saveFileDialog.ShowDialog()== DialogResult.OK)
       {
+        FileStream               file = null;
         try
         {
           this.Cursor = Cursors.WaitCursor;
 
           Byte[]                 data;
-          FileStream             file = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
+          file = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
           UTF8Encoding           enc = new UTF8Encoding();
             
           data = enc.GetBytes(PluginObject.ProgramID);
@@ -2277,6 +2306,10 @@ namespace LanreRa.DevicePlugIn.Forms
         }
         finally
         {
+          if (file != null)
+          {
+            file.Close();
+          }
           this.Cursor = Cursors.Default;
           tsAction.Caption     = "";
           tsProgress.Visibility = BarItemVisibility.Never;
@@ -2290,6 +2323,7 @@ namespace LanreRa.DevicePlugIn.Forms
     {
       if (openFileDialog.ShowDialog() == DialogResult.OK)
       {
+        FileStream         file = null;
         try
         {
           Byte[]           data = new Byte[PluginObject.ProgramID.Length];
@@ -2298,7 +2332,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
           // The file layout is the ProgramID header, then one CPLength-sized block per CP in
           // cpList order, then system configuration data up to end of file.
-          FileStream       file = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+          file = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
 
           file.Read(data, 0, PluginObject.ProgramID.Length);
 
@@ -2370,8 +2404,13 @@ namespace LanreRa.DevicePlugIn.Forms
         catch (Exception ex)
         {
           // After a failure this reloads every CP from the device, discarding values already
-          // loaded from the partial file.
-          InitializeAllCP(true);
+          // loaded from the partial file. A reload that fails too leaves only the error below.
+          try
+          {
+            InitializeAllCP(true);
+          }
+          catch
+          {}
 
           this.Cursor = Cursors.Default;
           DevExpress.XtraEditors.XtraMessageBox.Show( PluginCulture.GetString("Msg.ImportError", "Si é verificato un errore durante l'importazione dei dati.\n") + ex.Message,
@@ -2380,6 +2419,10 @@ namespace LanreRa.DevicePlugIn.Forms
         }
         finally
         {
+          if (file != null)
+          {
+            file.Close();
+          }
           this.Cursor = Cursors.Default;
           tsAction.Caption     = "";
           tsProgress.Visibility = BarItemVisibility.Never;

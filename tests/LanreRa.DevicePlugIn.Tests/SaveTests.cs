@@ -179,5 +179,22 @@ namespace LanreRa.DevicePlugIn.Tests
 			Assert.False(Page.Unsaved(f));
 			Net.Close(f, t);
 		}
+
+		[Fact]
+		public void ImportWhoseReloadFailsReportsTheError()
+		{
+			// Level Compare[7] lacks its UCPT 7 in this network: reading every CP fails, and so does the reload after it.
+			var t = Net.Start(Net.Copy("object 31 Level Compare[7]\ncp UCPT 7", "object 31 Level Compare[7]\n#cp UCPT 7"), 3);
+			string file = Path.Combine(Ui.StandInDir, Guid.NewGuid().ToString("N") + ".dat");
+			File.WriteAllText(file, PluginObject.ProgramID + new string('x', 500));
+			MainForm f = Net.Main();
+			Net.Click(f, "btnImport");
+			Ui.FileDialog(file);
+			Form box = Ui.MessageBox();
+			Assert.Contains("importazione dei dati", Ui.Text(box));
+			Assert.Contains("no UCPT 7", Ui.Text(box));
+			Ui.Answer(box, DialogResult.OK);
+			Net.Close(f, t);
+		}
 	}
 }
