@@ -49,12 +49,11 @@ namespace LanreRa.DevicePlugIn
         /// </summary>
         public override void Load(byte[] ba)
         {
-            var data = (ILcaDataPoint)m_dp;
-            System.Array d = (System.Array)(object)(data.RawValue);
+            System.Array raw = (System.Array)m_dp.RawValue;
             if (ba == null)
             {
-                ba = new byte[d.Length];
-                d.CopyTo(ba, 0);
+                ba = new byte[raw.Length];
+                raw.CopyTo(ba, 0);
                 m_save = false;
             }
             else m_save = true;
