@@ -93,14 +93,13 @@ namespace LanreRa.DevicePlugIn
 			m_SceneOutput.LowValue.SceneNr = ba[18];
 			m_SceneOutput.SendNull = Convert.ToBoolean(ba[19]);
 
-			// Big-endian 16-bit count divided by NUM_RFU, so one step is a tenth: bytes 0x01,0x2C
-			// give 300 / 10 = 30.0. The divisor only happens to equal the reserved-byte count;
-			// changing NUM_RFU would rescale both delays and both wind-speed levels.
-			m_HighDelay = (Convert.ToDecimal((256*ba[20] + ba[21])) / NUM_RFU);
-			m_LowDelay = (Convert.ToDecimal((256*ba[22] + ba[23])) / NUM_RFU);
+			// Big-endian 16-bit count divided by 10, so one step is a tenth: bytes 0x01,0x2C
+			// give 300 / 10 = 30.0.
+			m_HighDelay = (Convert.ToDecimal((256*ba[20] + ba[21])) / 10);
+			m_LowDelay = (Convert.ToDecimal((256*ba[22] + ba[23])) / 10);
 
-			m_WindSpeed.HighLevel = (Convert.ToDecimal((256*ba[24] + ba[25])) / NUM_RFU);
-			m_WindSpeed.LowLevel = (Convert.ToDecimal((256*ba[26] + ba[27])) / NUM_RFU);
+			m_WindSpeed.HighLevel = (Convert.ToDecimal((256*ba[24] + ba[25])) / 10);
+			m_WindSpeed.LowLevel = (Convert.ToDecimal((256*ba[26] + ba[27])) / 10);
 
 			// Brightness is a plain unsigned 16-bit count with no scaling, which is why its struct
 			// uses int rather than decimal.
@@ -165,15 +164,15 @@ namespace LanreRa.DevicePlugIn
 				// Inverse of the load scaling: 30.0 * 10 = 300 gives 1 and 44. The byte casts keep
 				// only the integer part, so digits finer than a tenth are lost, and a scaled value
 				// of 65536 or more, or below zero, does not fit the two bytes.
-				ba[20] = (byte)(m_HighDelay * NUM_RFU / 256);
-				ba[21] = (byte)(m_HighDelay * NUM_RFU % 256);
-				ba[22] = (byte)(m_LowDelay * NUM_RFU / 256);
-				ba[23] = (byte)(m_LowDelay * NUM_RFU % 256);
+				ba[20] = (byte)(m_HighDelay * 10 / 256);
+				ba[21] = (byte)(m_HighDelay * 10 % 256);
+				ba[22] = (byte)(m_LowDelay * 10 / 256);
+				ba[23] = (byte)(m_LowDelay * 10 % 256);
 
-				ba[24] = (byte)(m_WindSpeed.HighLevel * NUM_RFU / 256);
-				ba[25] = (byte)(m_WindSpeed.HighLevel * NUM_RFU % 256);
-				ba[26] = (byte)(m_WindSpeed.LowLevel * NUM_RFU / 256);
-				ba[27] = (byte)(m_WindSpeed.LowLevel * NUM_RFU % 256);
+				ba[24] = (byte)(m_WindSpeed.HighLevel * 10 / 256);
+				ba[25] = (byte)(m_WindSpeed.HighLevel * 10 % 256);
+				ba[26] = (byte)(m_WindSpeed.LowLevel * 10 / 256);
+				ba[27] = (byte)(m_WindSpeed.LowLevel * 10 % 256);
 
 				ba[28] = (byte)(m_Brightness.HighLevel / 256);
 				ba[29] = (byte)(m_Brightness.HighLevel % 256);
