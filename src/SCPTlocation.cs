@@ -48,14 +48,14 @@ namespace LanreRa.DevicePlugIn
 			{
 				//Fill fixed lenght array with bytes
 				byte[] ba = new byte[m_cp_lenght];
-				byte[] ba2;
+				byte[] textBytes;
 				
 				System.Text.UTF8Encoding encoding=new System.Text.UTF8Encoding();
 				
-				ba2 = encoding.GetBytes(m_value);
+				textBytes = encoding.GetBytes(m_value);
 				// Text that encodes to more than 31 bytes would not fit the array, which is why
 				// the setter limits the encoded length.
-				ba2.CopyTo(ba, 0);
+				textBytes.CopyTo(ba, 0);
 
 				return WriteCP(ba);
 			}
