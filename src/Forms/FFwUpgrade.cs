@@ -273,18 +273,18 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[2] = this.CalcChecksum(buffer, 2);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
                 return -255;
             }
-            Array rawValue = (Array) point2.RawValue;
+            Array rawValue = (Array) responseDataPoint.RawValue;
             // Byte 1 of the reply is the device status. A nonzero status comes back negated, so
             // every failure is negative, and -255 means the reply code was not the expected one.
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             return 0;
         }
@@ -296,16 +296,16 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[2] = this.CalcChecksum(buffer, 2);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
                 return -255;
             }
-            Array rawValue = (Array) point2.RawValue;
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            Array rawValue = (Array) responseDataPoint.RawValue;
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             // After a sector is flashed, the reply carries the capacity of the next sector in the
             // same high-byte-first layout used by ApplStartDownload.
@@ -321,16 +321,16 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[6] = this.CalcChecksum(buffer, 6);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
                 return -255;
             }
-            Array rawValue = (Array) point2.RawValue;
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            Array rawValue = (Array) responseDataPoint.RawValue;
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             // On success the device answers with the sector capacity as four bytes, high byte
             // first. For 00 00 01 00 that is 256. A value of zero or less is treated by the caller
@@ -362,8 +362,8 @@ namespace LanreRa.DevicePlugIn.Forms
             }
             buffer[7 + count] = this.CalcChecksum(buffer, 7 + count);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
                 return -255;
             }
