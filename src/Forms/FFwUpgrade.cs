@@ -276,7 +276,7 @@ namespace LanreRa.DevicePlugIn.Forms
             LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
             if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
             Array rawValue = (Array) responseDataPoint.RawValue;
             // Byte 1 of the reply is the device status. A nonzero status comes back negated, so
@@ -299,7 +299,7 @@ namespace LanreRa.DevicePlugIn.Forms
             LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
             if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
             Array rawValue = (Array) responseDataPoint.RawValue;
             int status = Convert.ToInt32(rawValue.GetValue(1));
@@ -324,7 +324,7 @@ namespace LanreRa.DevicePlugIn.Forms
             LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
             if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
             Array rawValue = (Array) responseDataPoint.RawValue;
             int status = Convert.ToInt32(rawValue.GetValue(1));
@@ -365,7 +365,7 @@ namespace LanreRa.DevicePlugIn.Forms
             LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
             if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
             return 0;
         }
@@ -764,7 +764,7 @@ namespace LanreRa.DevicePlugIn.Forms
                     result = this.ApplStartDownload(mp, (int) stream.Length);
                     Thread.Sleep(100);
                 }
-                while ((result == -1) && !this.terminate_download);
+                while ((result == (int) ApplDLState.APPL_DL_STATE_BUSY) && !this.terminate_download);
                 if (this.terminate_download)
                 {
                     this.ApplEndDownload(mp);
@@ -825,7 +825,7 @@ namespace LanreRa.DevicePlugIn.Forms
                             result = this.ApplFlashSector(mp);
                             Thread.Sleep(100);
                         }
-                        while ((result == -1) && !this.terminate_download);
+                        while ((result == (int) ApplDLState.APPL_DL_STATE_BUSY) && !this.terminate_download);
                         if (result <= 0)
                         {
                             this.Notify(EventType.ErrorApplFlashSector, result, "");
