@@ -372,7 +372,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
         private void beFile_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this.openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (this.openDialog.ShowDialog() == DialogResult.OK)
             {
                 this.beFile.Text = this.openDialog.FileName;
                 this.btnAction.Enabled = true;
@@ -390,7 +390,7 @@ namespace LanreRa.DevicePlugIn.Forms
                 }
                 else
                 {
-                    System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
+                    UTF8Encoding encoding = new UTF8Encoding();
                     byte[] bytes = new byte[0x20];
                     // The 32-byte name field at header offset 0x28 is copied with every byte below
                     // 0x20 set to zero, so control characters never reach the decoded string.
@@ -405,13 +405,13 @@ namespace LanreRa.DevicePlugIn.Forms
                             bytes[i] = 0;
                         }
                     }
-                    string str2 = encoding.GetString(bytes, 0, 0x20);
+                    string imageName = encoding.GetString(bytes, 0, 0x20);
                     // The decoded name keeps its zero bytes, so it must match m_DLName exactly,
                     // padding included. A mismatch only warns, and choosing Yes keeps the file.
-                    if (str2.CompareTo(this.m_DLName) != 0)
+                    if (imageName.CompareTo(this.m_DLName) != 0)
                     {
-                        System.Windows.Forms.DialogResult num4 = XtraMessageBox.Show(PluginCulture.GetString("Msg.WrongDLImage", "Il file selezionato contiene l'immagine di un'altra applicazione.\nSi desidera continuare ?"), PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (num4 != System.Windows.Forms.DialogResult.Yes)
+                        DialogResult answer = XtraMessageBox.Show(PluginCulture.GetString("Msg.WrongDLImage", "Il file selezionato contiene l'immagine di un'altra applicazione.\nSi desidera continuare ?"), PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer != DialogResult.Yes)
                         {
                             this.beFile.Text = "";
                         }
