@@ -476,12 +476,12 @@ namespace LanreRa.DevicePlugIn.Forms
         /// </summary>
         private byte CalcChecksum(byte[] ba, int cnt)
         {
-            byte num = 0;
+            byte sum = 0;
             for (int i = 0; i < cnt; i++)
             {
-                num = (byte) (num + ba[i]);
+                sum = (byte) (sum + ba[i]);
             }
-            return (byte) (0x100 - num);
+            return (byte) (0x100 - sum);
         }
 
         /// <summary>
