@@ -502,7 +502,7 @@ namespace LanreRa.DevicePlugIn.Forms
         public void DownloadFTP()
         {
             Stream requestStream = null;
-            FileStream stream2 = null;
+            FileStream fileStream = null;
             try
             {
                 // The image is stored by FTP to this fixed path on the device. The timeout of
@@ -514,22 +514,22 @@ namespace LanreRa.DevicePlugIn.Forms
                 request.Timeout = 0xbb8;
                 requestStream = request.GetRequestStream();
                 byte[] buffer = new byte[0x400];
-                int num = 0;
-                int num2 = 0;
-                stream2 = File.OpenRead(this.beFile.Text);
-                this.pbDownload.Properties.Maximum = (int) stream2.Length;
+                int bytesSent = 0;
+                int bytesRead = 0;
+                fileStream = File.OpenRead(this.beFile.Text);
+                this.pbDownload.Properties.Maximum = (int) fileStream.Length;
                 // The loop ends on a zero-length read. That last pass writes zero bytes and adds
                 // nothing to the progress count.
                 do
                 {
-                    num2 = stream2.Read(buffer, 0, 0x400);
-                    requestStream.Write(buffer, 0, num2);
-                    num += num2;
-                    this.pbDownload.Position = num;
+                    bytesRead = fileStream.Read(buffer, 0, 0x400);
+                    requestStream.Write(buffer, 0, bytesRead);
+                    bytesSent += bytesRead;
+                    this.pbDownload.Position = bytesSent;
                     base.Update();
                 }
-                while (num2 != 0);
-                stream2.Close();
+                while (bytesRead != 0);
+                fileStream.Close();
                 // An error while closing the upload stream is ignored, so the reboot still runs
                 // after all the data has been written.
                 try
@@ -548,9 +548,9 @@ namespace LanreRa.DevicePlugIn.Forms
             finally
             {
                 this.btnClose.Enabled = true;
-                if (stream2 != null)
+                if (fileStream != null)
                 {
-                    stream2.Close();
+                    fileStream.Close();
                 }
                 try
                 {
