@@ -685,7 +685,7 @@ namespace LanreRa.DevicePlugIn.Forms
         /// </summary>
         private void tmTimeout_Tick(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool answered = false;
             try
             {
                 this.pbDownload.Increment(1);
@@ -705,19 +705,19 @@ namespace LanreRa.DevicePlugIn.Forms
                         PingReply reply = this.pingSender.Send(this.ip, 500, bytes, new PingOptions(0x80, true));
                         if (reply.Status == IPStatus.Success)
                         {
-                            flag = true;
+                            answered = true;
                         }
                     }
                     else
                     {
-                        short num = this.m_device.Test();
+                        short testResult = this.m_device.Test();
                         // Test results of 0 and of 4 to 15 count as the device answering again.
-                        if ((num == 0) || ((num >= 4) && (num <= 15)))
+                        if ((testResult == 0) || ((testResult >= 4) && (testResult <= 15)))
                         {
-                            flag = true;
+                            answered = true;
                         }
                     }
-                    if (flag)
+                    if (answered)
                     {
                         this.downloading = false;
                         this.tmTimeout.Stop();
