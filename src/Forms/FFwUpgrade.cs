@@ -584,9 +584,7 @@ namespace LanreRa.DevicePlugIn.Forms
         {
             if (base.InvokeRequired)
             {
-                NotifyHandler method = new NotifyHandler(this.Notify);
-                object[] args = new object[] { evt, val, msg };
-                base.BeginInvoke(method, args);
+                base.BeginInvoke(new NotifyHandler(this.Notify), new object[] { evt, val, msg });
             }
             else
             {
@@ -901,6 +899,6 @@ namespace LanreRa.DevicePlugIn.Forms
             ErrorApplFlashSector
         }
 
-        private delegate void NotifyHandler(FFwUpgrade.EventType evt, int val, string msg);
+        private delegate void NotifyHandler(EventType evt, int val, string msg);
     }
 }
