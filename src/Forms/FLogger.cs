@@ -661,18 +661,18 @@ namespace LanreRa.DevicePlugIn.Forms
 			{
 				fs = File.OpenRead(log_file);
 				siFileVersion.Caption = string.Format(PluginCulture.GetString("FLogger.FileVer","Versione file : {0}"),fs.ReadByte().ToString());
-				decimal fileSize;
+				decimal value;
 				byte[] buffer = new byte[9];
 
 				fs.Read(buffer,0,4);
 				// Header bytes 1 to 4 hold the write pointer as a little-endian 32-bit value; for
 				// example bytes 10 00 01 00 give 65552.
-				fileSize = buffer[3] << 24 | buffer[2] << 16 | buffer[1] << 8 | buffer[0];
-				siWritePointer.Caption = string.Format(PluginCulture.GetString("FLogger.WritePtr","Puntatore di scrittura : {0}"),fileSize);
+				value = buffer[3] << 24 | buffer[2] << 16 | buffer[1] << 8 | buffer[0];
+				siWritePointer.Caption = string.Format(PluginCulture.GetString("FLogger.WritePtr","Puntatore di scrittura : {0}"),value);
 				fs.Read(buffer,0,4);
 				// Header bytes 5 to 8 hold the maximum size in the same little-endian layout.
-				fileSize = buffer[3] << 24 | buffer[2] << 16 | buffer[1] << 8 | buffer[0];
-				siMaxSize.Caption = string.Format(PluginCulture.GetString("FLogger.MaxSize","Dimensione massima : {0}"),fileSize);
+				value = buffer[3] << 24 | buffer[2] << 16 | buffer[1] << 8 | buffer[0];
+				siMaxSize.Caption = string.Format(PluginCulture.GetString("FLogger.MaxSize","Dimensione massima : {0}"),value);
 				// Records start at byte 50, so everything after the two header values is skipped.
 				fs.Seek(50,SeekOrigin.Begin);
 				string units;
@@ -685,13 +685,13 @@ namespace LanreRa.DevicePlugIn.Forms
 					fs.Read(buffer,0,9);
 					// Record layout: day, month, year since 1900, hour, minute, second, type, then
 					// a 16-bit value low byte first; bytes 7 and 8 of 10 27 give 10000.
-					fileSize = FormatValue(buffer[6],(256 * buffer[8] + buffer[7]), out units);
+					value = FormatValue(buffer[6],(256 * buffer[8] + buffer[7]), out units);
 						// DateTime throws on an impossible date, which ends decoding and passes
 						// the exception to the caller; the finally block still ends the grid
 						// update and closes the file.
 						LogList.Add(new MeteoData(new DateTime(1900 + buffer[2], buffer[1], buffer[0]),
 							new DateTime(1900 + buffer[2], buffer[1], buffer[0], buffer[3], buffer[4], buffer[5]),
-							buffer[6],fileSize,units));
+							buffer[6],value,units));
 				}
 				// The list is bound only when at least one record was decoded.
 				if (LogList.Count > 0)
