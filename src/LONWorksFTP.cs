@@ -254,8 +254,8 @@ namespace LanreRa.DevicePlugIn
 
         private void TimerExpires(object state)
         {
-            // The timer is created without a state object, so state is null here and the cast
-            // yields null.
+            // The timer is created without a state object, so the constructor passes the timer
+            // itself as state and the cast gives it back for disposal.
             Timer tm = (Timer)state;
             tm.Dispose();
             tm_expired = true;
