@@ -273,18 +273,18 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[2] = this.CalcChecksum(buffer, 2);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
-            Array rawValue = (Array) point2.RawValue;
+            Array rawValue = (Array) responseDataPoint.RawValue;
             // Byte 1 of the reply is the device status. A nonzero status comes back negated, so
             // every failure is negative, and -255 means the reply code was not the expected one.
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             return 0;
         }
@@ -296,16 +296,16 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[2] = this.CalcChecksum(buffer, 2);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
-            Array rawValue = (Array) point2.RawValue;
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            Array rawValue = (Array) responseDataPoint.RawValue;
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             // After a sector is flashed, the reply carries the capacity of the next sector in the
             // same high-byte-first layout used by ApplStartDownload.
@@ -321,16 +321,16 @@ namespace LanreRa.DevicePlugIn.Forms
             requestDataPoint.MessageCode = 0x7d;
             buffer[6] = this.CalcChecksum(buffer, 6);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
-            Array rawValue = (Array) point2.RawValue;
-            int num = Convert.ToInt32(rawValue.GetValue(1));
-            if (num != 0)
+            Array rawValue = (Array) responseDataPoint.RawValue;
+            int status = Convert.ToInt32(rawValue.GetValue(1));
+            if (status != 0)
             {
-                return num * -1;
+                return status * -1;
             }
             // On success the device answers with the sector capacity as four bytes, high byte
             // first. For 00 00 01 00 that is 256. A value of zero or less is treated by the caller
@@ -362,17 +362,17 @@ namespace LanreRa.DevicePlugIn.Forms
             }
             buffer[7 + count] = this.CalcChecksum(buffer, 7 + count);
             requestDataPoint.RawValue = buffer;
-            LcaDataPoint point2 = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
-            if (point2.MessageCode != 0x3d)
+            LcaDataPoint responseDataPoint = (LcaDataPoint) mp.SendMsgWait(requestDataPoint);
+            if (responseDataPoint.MessageCode != 0x3d)
             {
-                return -255;
+                return (int) ApplDLState.RESP_FAILD;
             }
             return 0;
         }
 
         private void beFile_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (this.openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (this.openDialog.ShowDialog() == DialogResult.OK)
             {
                 this.beFile.Text = this.openDialog.FileName;
                 this.btnAction.Enabled = true;
@@ -390,7 +390,7 @@ namespace LanreRa.DevicePlugIn.Forms
                 }
                 else
                 {
-                    System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
+                    UTF8Encoding encoding = new UTF8Encoding();
                     byte[] bytes = new byte[0x20];
                     // The 32-byte name field at header offset 0x28 is copied with every byte below
                     // 0x20 set to zero, so control characters never reach the decoded string.
@@ -405,13 +405,13 @@ namespace LanreRa.DevicePlugIn.Forms
                             bytes[i] = 0;
                         }
                     }
-                    string str2 = encoding.GetString(bytes, 0, 0x20);
+                    string imageName = encoding.GetString(bytes, 0, 0x20);
                     // The decoded name keeps its zero bytes, so it must match m_DLName exactly,
                     // padding included. A mismatch only warns, and choosing Yes keeps the file.
-                    if (str2.CompareTo(this.m_DLName) != 0)
+                    if (imageName.CompareTo(this.m_DLName) != 0)
                     {
-                        System.Windows.Forms.DialogResult num4 = XtraMessageBox.Show(PluginCulture.GetString("Msg.WrongDLImage", "Il file selezionato contiene l'immagine di un'altra applicazione.\nSi desidera continuare ?"), PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (num4 != System.Windows.Forms.DialogResult.Yes)
+                        DialogResult answer = XtraMessageBox.Show(PluginCulture.GetString("Msg.WrongDLImage", "Il file selezionato contiene l'immagine di un'altra applicazione.\nSi desidera continuare ?"), PluginCulture.GetString("Msg.Warning", "Avvertimento"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer != DialogResult.Yes)
                         {
                             this.beFile.Text = "";
                         }
@@ -476,12 +476,12 @@ namespace LanreRa.DevicePlugIn.Forms
         /// </summary>
         private byte CalcChecksum(byte[] ba, int cnt)
         {
-            byte num = 0;
+            byte sum = 0;
             for (int i = 0; i < cnt; i++)
             {
-                num = (byte) (num + ba[i]);
+                sum = (byte) (sum + ba[i]);
             }
-            return (byte) (0x100 - num);
+            return (byte) (0x100 - sum);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace LanreRa.DevicePlugIn.Forms
         public void DownloadFTP()
         {
             Stream requestStream = null;
-            FileStream stream2 = null;
+            FileStream fileStream = null;
             try
             {
                 // The image is stored by FTP to this fixed path on the device. The timeout of
@@ -514,22 +514,22 @@ namespace LanreRa.DevicePlugIn.Forms
                 request.Timeout = 0xbb8;
                 requestStream = request.GetRequestStream();
                 byte[] buffer = new byte[0x400];
-                int num = 0;
-                int num2 = 0;
-                stream2 = File.OpenRead(this.beFile.Text);
-                this.pbDownload.Properties.Maximum = (int) stream2.Length;
+                int bytesSent = 0;
+                int bytesRead = 0;
+                fileStream = File.OpenRead(this.beFile.Text);
+                this.pbDownload.Properties.Maximum = (int) fileStream.Length;
                 // The loop ends on a zero-length read. That last pass writes zero bytes and adds
                 // nothing to the progress count.
                 do
                 {
-                    num2 = stream2.Read(buffer, 0, 0x400);
-                    requestStream.Write(buffer, 0, num2);
-                    num += num2;
-                    this.pbDownload.Position = num;
+                    bytesRead = fileStream.Read(buffer, 0, 0x400);
+                    requestStream.Write(buffer, 0, bytesRead);
+                    bytesSent += bytesRead;
+                    this.pbDownload.Position = bytesSent;
                     base.Update();
                 }
-                while (num2 != 0);
-                stream2.Close();
+                while (bytesRead != 0);
+                fileStream.Close();
                 // An error while closing the upload stream is ignored, so the reboot still runs
                 // after all the data has been written.
                 try
@@ -548,9 +548,9 @@ namespace LanreRa.DevicePlugIn.Forms
             finally
             {
                 this.btnClose.Enabled = true;
-                if (stream2 != null)
+                if (fileStream != null)
                 {
-                    stream2.Close();
+                    fileStream.Close();
                 }
                 try
                 {
@@ -584,9 +584,7 @@ namespace LanreRa.DevicePlugIn.Forms
         {
             if (base.InvokeRequired)
             {
-                NotifyHandler method = new NotifyHandler(this.Notify);
-                object[] args = new object[] { evt, val, msg };
-                base.BeginInvoke(method, args);
+                base.BeginInvoke(new NotifyHandler(this.Notify), new object[] { evt, val, msg });
             }
             else
             {
@@ -685,7 +683,7 @@ namespace LanreRa.DevicePlugIn.Forms
         /// </summary>
         private void tmTimeout_Tick(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool answered = false;
             try
             {
                 this.pbDownload.Increment(1);
@@ -705,19 +703,19 @@ namespace LanreRa.DevicePlugIn.Forms
                         PingReply reply = this.pingSender.Send(this.ip, 500, bytes, new PingOptions(0x80, true));
                         if (reply.Status == IPStatus.Success)
                         {
-                            flag = true;
+                            answered = true;
                         }
                     }
                     else
                     {
-                        short num = this.m_device.Test();
+                        short testResult = this.m_device.Test();
                         // Test results of 0 and of 4 to 15 count as the device answering again.
-                        if ((num == 0) || ((num >= 4) && (num <= 15)))
+                        if ((testResult == 0) || ((testResult >= 4) && (testResult <= 15)))
                         {
-                            flag = true;
+                            answered = true;
                         }
                     }
-                    if (flag)
+                    if (answered)
                     {
                         this.downloading = false;
                         this.tmTimeout.Stop();
@@ -764,7 +762,7 @@ namespace LanreRa.DevicePlugIn.Forms
                     result = this.ApplStartDownload(mp, (int) stream.Length);
                     Thread.Sleep(100);
                 }
-                while ((result == -1) && !this.terminate_download);
+                while ((result == (int) ApplDLState.APPL_DL_STATE_BUSY) && !this.terminate_download);
                 if (this.terminate_download)
                 {
                     this.ApplEndDownload(mp);
@@ -825,7 +823,7 @@ namespace LanreRa.DevicePlugIn.Forms
                             result = this.ApplFlashSector(mp);
                             Thread.Sleep(100);
                         }
-                        while ((result == -1) && !this.terminate_download);
+                        while ((result == (int) ApplDLState.APPL_DL_STATE_BUSY) && !this.terminate_download);
                         if (result <= 0)
                         {
                             this.Notify(EventType.ErrorApplFlashSector, result, "");
@@ -901,6 +899,6 @@ namespace LanreRa.DevicePlugIn.Forms
             ErrorApplFlashSector
         }
 
-        private delegate void NotifyHandler(FFwUpgrade.EventType evt, int val, string msg);
+        private delegate void NotifyHandler(EventType evt, int val, string msg);
     }
 }
