@@ -1720,7 +1720,7 @@ namespace LanreRa.DevicePlugIn.Forms
         case 1:
           // English falls back to the Italian manual when the English file is missing from the
           // startup folder.
-          if (File.Exists(Application.StartupPath + "\\LanreRa_EN.pdf"))
+          if (File.Exists(Application.StartupPath + "\\" + DOC_FILE_EN))
           {
             proc.StartInfo.FileName = DOC_FILE_EN;
           }
@@ -1827,7 +1827,7 @@ namespace LanreRa.DevicePlugIn.Forms
         LcaLonMarkObject   obj;
         LcaLonMarkObjects  objs = (LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects;
 
-        for (int id=0; id<2; id++)
+        for (int id=0; id<NUM_DI; id++)
         {
           // Position id+2 reaches the object with Index id+1 when the collection is one-based,
           // matching the DI range above.
@@ -1873,7 +1873,7 @@ namespace LanreRa.DevicePlugIn.Forms
         LcaLonMarkObject   obj;
         LcaLonMarkObjects  objs = (LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects;
 
-        for (int id=0; id<8; id++)
+        for (int id=0; id<NUM_SBLND_PROTECTION_OBJ; id++)
         {
           // Position id+17 lines up with Index 16-23 for sun-blind objects when the collection is
           // one-based.
@@ -1908,7 +1908,7 @@ namespace LanreRa.DevicePlugIn.Forms
         LcaLonMarkObject   obj;
         LcaLonMarkObjects  objs = (LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects;
 
-        for (int id=0; id<8; id++)
+        for (int id=0; id<NUM_LEVEL_COMPARE_OBJ; id++)
         {
           // Position id+25 lines up with Index 24-31 for level-compare objects when the collection
           // is one-based.
