@@ -410,12 +410,12 @@ namespace LanreRa.DevicePlugIn.Forms
     //=============================================================================
     public void LoadPlugin(object lca_object, LcaSystem lca_system, LcaObjectServer lca_server)
     {
-      AsyncDelegateLoadPlugin   removedel = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
+      AsyncDelegateLoadPlugin   loaddel = new AsyncDelegateLoadPlugin(AsyncHandlerLoadPlugin);
       object[]                  arr = new object[]{lca_object, lca_system, lca_server};
 
       // BeginInvoke defers loading to the UI message loop. The constructor therefore returns
       // before any device data is read.
-      BeginInvoke(removedel, arr);
+      BeginInvoke(loaddel, arr);
     }
 
     //-----------------------------------------------------------------------------
@@ -1524,7 +1524,7 @@ namespace LanreRa.DevicePlugIn.Forms
     //-----------------------------------------------------------------------------
     private void SaveConfig()
     {
-      bool ret = false;
+      bool error = false;
 
       try
       {
@@ -1544,7 +1544,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
         Update();
 
-        int num = 0;
+        int done = 0;
         int perc = 0;
 
         foreach (CP obj in cpList)
@@ -1553,11 +1553,11 @@ namespace LanreRa.DevicePlugIn.Forms
           {
             // Save returning true marks an error. The flag accumulates across all CPs and is
             // reported after commit.
-            ret |= obj.Save();
+            error |= obj.Save();
           }
 
           // This is integer percent of CPs processed. For example, the 10th of 40 gives 25.
-          perc = ((++num)*100)/cpList.Count;
+          perc = ((++done)*100)/cpList.Count;
           tsProgress.EditValue = perc;
 
           Update();
@@ -1566,7 +1566,7 @@ namespace LanreRa.DevicePlugIn.Forms
         if ((m_FSysConfig != null) && (m_FSysConfig.NeedToSave()))
         {
           tsProgress.EditValue = 100;
-          ret |= m_FSysConfig.SaveSysConfig();
+          error |= m_FSysConfig.SaveSysConfig();
 
           // A reboot is requested only for a commissioned device whose system configuration says
           // it needs one.
@@ -1583,7 +1583,7 @@ namespace LanreRa.DevicePlugIn.Forms
         {
           m_LcaSystem.CommitTransaction();
 
-          if (ret)
+          if (error)
           {
             DevExpress.XtraEditors.XtraMessageBox.Show( PluginCulture.GetString("Msg.SaveConfigError", "Si é verificato un errore durante la scrittura dei parametri di configurazione.\n") + m_LcaSystem.LastError.Description,
                                                         PluginCulture.GetString("Msg.Warning", "Avvertimento"), 
@@ -2273,7 +2273,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
           Update();
 
-          int num = 0;
+          int done = 0;
           int perc = 0;
 
           // No separator or length is written between records. Import splits them only by each
@@ -2284,7 +2284,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
             file.Write(data, 0, data.Length);
 
-            perc     = ((++num)*100)/cpList.Count;
+            perc     = ((++done)*100)/cpList.Count;
             tsProgress.EditValue = perc;
 
             Update();
@@ -2364,7 +2364,7 @@ namespace LanreRa.DevicePlugIn.Forms
 
           Update();
 
-          int num = 0;
+          int done = 0;
           int perc = 0;
 
           foreach (CP obj in cpList)
@@ -2387,7 +2387,7 @@ namespace LanreRa.DevicePlugIn.Forms
               throw new Exception("Invalid Data");
             }
 
-            perc     = ((++num)*100)/cpList.Count;
+            perc     = ((++done)*100)/cpList.Count;
             tsProgress.EditValue = perc;
 
             Update();
