@@ -661,7 +661,7 @@ namespace LanreRa.DevicePlugIn.Forms
     //-----------------------------------------------------------------------------
     public void LoadNodeObjCP(bool force_init)
     {
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Node Object");
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Node Object");
 
       #region Nodo
 
@@ -702,7 +702,7 @@ namespace LanreRa.DevicePlugIn.Forms
     public void LoadDICP(int id, bool force_init)
     {
       // id must be 0 to NUM_DI-1. It selects both the object "DI[id]" and the array slots.
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("DI[{0}]", id));
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("DI[{0}]", id));
 
       #region DI
 
@@ -739,7 +739,7 @@ namespace LanreRa.DevicePlugIn.Forms
     //-----------------------------------------------------------------------------
     public void LoadRelayCP(bool force_init)
     {
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Relay");
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Relay");
 
       #region Relay
 
@@ -794,7 +794,7 @@ namespace LanreRa.DevicePlugIn.Forms
     //-----------------------------------------------------------------------------
     public void LoadMeteoStationCP(bool force_init)
     {
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Meteo Station");
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Meteo Station");
 
       #region Stazione Meteo
 
@@ -851,7 +851,7 @@ namespace LanreRa.DevicePlugIn.Forms
     {
       // The first CPs here belong to "Time Keeper". obj is then reassigned for each following
       // LonMark object.
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Time Keeper");
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Time Keeper");
 
       #region Data/Ora
 
@@ -876,7 +876,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Wind
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Wind");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Wind");
 
       if ((cpWindMaxSendT == null) || (force_init))
       {
@@ -935,7 +935,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Brightness
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Brightness");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Brightness");
 
       if ((cpLux_S_MaxSendT == null) || (force_init))
       {
@@ -1040,7 +1040,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Twilight
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Twilight");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Twilight");
 
       if ((cpTwilightMaxSendT == null) || (force_init))
       {
@@ -1072,7 +1072,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Rain
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Rain");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Rain");
 
       if ((cpRainMaxSendT == null) || (force_init))
       {
@@ -1095,7 +1095,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Frost
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Frost");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Frost");
 
       if ((cpFrostLowLimitTemp == null) || (force_init))
       {
@@ -1136,7 +1136,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Temerature
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Temperature");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Temperature");
 
       if ((cpTempMaxSendT == null) || (force_init))
       {
@@ -1195,7 +1195,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Global Radiation
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Global Radiation");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Global Radiation");
 
       if ((cpGlobalRadMaxSendT == null) || (force_init))
       {
@@ -1227,7 +1227,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Humidity
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Humidity");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Humidity");
 
       if ((cpRelHumidityMaxSendT == null) || (force_init))
       {
@@ -1286,7 +1286,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Air Pressure
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Air Pressure");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Air Pressure");
 
       if ((cpRelAirPressMaxSendT == null) || (force_init))
       {
@@ -1345,7 +1345,7 @@ namespace LanreRa.DevicePlugIn.Forms
       #endregion
       #region Sun Position
 
-      obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Sun Position");
+      obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Sun Position");
 
       if ((cpSunElevationMaxSendT == null) || (force_init))
       {
@@ -1407,7 +1407,7 @@ namespace LanreRa.DevicePlugIn.Forms
     public void LoadSblndProtectionCP(int id, bool force_init)
     {
       // id must be 0 to NUM_SBLND_PROTECTION_OBJ-1.
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Sblnd Protection[{0}]", id));
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Sblnd Protection[{0}]", id));
 
       #region Sunblind Protection
 
@@ -1454,7 +1454,7 @@ namespace LanreRa.DevicePlugIn.Forms
     public void LoadLevelCompareCP(int id, bool force_init)
     {
       // id must be 0 to NUM_LEVEL_COMPARE_OBJ-1.
-      LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Level Compare[{0}]", id));
+      LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Level Compare[{0}]", id));
 
       #region Level Compare
 
@@ -1996,7 +1996,7 @@ namespace LanreRa.DevicePlugIn.Forms
         m_FNodeObj.InitControls();
         m_FNodeObj.Show();
 
-        LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Node Object");
+        LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Node Object");
 
         this.Text    = string.Format("{0} - {1}", "LanreRa Plugin", obj.Name);
         m_ActiveForm = m_FNodeObj;
@@ -2037,7 +2037,7 @@ namespace LanreRa.DevicePlugIn.Forms
         m_FDigitalInput.InitControls(id);
         m_FDigitalInput.Show();
 
-        LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("DI[{0}]", id));
+        LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("DI[{0}]", id));
 
         this.Text    = string.Format("{0} - {1}", "LanreRa Plugin", obj.Name);
         m_ActiveForm = m_FDigitalInput;
@@ -2078,7 +2078,7 @@ namespace LanreRa.DevicePlugIn.Forms
         m_FRelay.InitControls();
         m_FRelay.Show();
 
-        LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Relay");
+        LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName("Relay");
 
         this.Text    = string.Format("{0} - {1}", "LanreRa Plugin", obj.Name);
         m_ActiveForm = m_FRelay;
@@ -2161,7 +2161,7 @@ namespace LanreRa.DevicePlugIn.Forms
         m_FSblndProtection.InitControls(id);
         m_FSblndProtection.Show();
 
-        LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Sblnd Protection[{0}]", id));
+        LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Sblnd Protection[{0}]", id));
 
         this.Text    = string.Format("{0} - {1}", "LanreRa Plugin", obj.Name);
         m_ActiveForm = m_FSblndProtection;
@@ -2204,7 +2204,7 @@ namespace LanreRa.DevicePlugIn.Forms
         m_FLevelCmpare.InitControls(id);
         m_FLevelCmpare.Show();
 
-        LcaLonMarkObject   obj = (LcaLonMarkObject)((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Level Compare[{0}]", id));
+        LcaLonMarkObject   obj = ((LcaLonMarkObjects)((LcaInterface)m_device.Interface).LonMarkObjects).ItemByProgrammaticName(string.Format("Level Compare[{0}]", id));
 
         this.Text    = string.Format("{0} - {1}", "LanreRa Plugin", obj.Name);
         m_ActiveForm = m_FLevelCmpare;
