@@ -10,7 +10,7 @@ namespace LanreRa.DevicePlugIn.Forms
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeBrightnessTwilightTabs()
         {
             DevExpress.Utils.SuperToolTip superToolTip23 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem53 = new DevExpress.Utils.ToolTipTitleItem();

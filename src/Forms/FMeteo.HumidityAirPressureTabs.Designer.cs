@@ -22,7 +22,7 @@ namespace LanreRa.DevicePlugIn.Forms
 		/// In the decimal arrays, 65536 means one decimal place and 131072 two: 65535 caps at
 		/// 6553.5, 65534 at 655.34, steps 0.1.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeHumidityAirPressureTabs()
 		{
 			DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();

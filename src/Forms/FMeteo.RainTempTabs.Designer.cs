@@ -12,7 +12,7 @@ namespace LanreRa.DevicePlugIn.Forms {
         /// <summary>
         /// Decimal int arrays are lo, mid, hi, flags; {1,0,0,65536} means 0.1 (scale 1).
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeRainTempTabs() {
             DevExpress.Utils.SuperToolTip superToolTip34 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem67 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipSeparatorItem toolTipSeparatorItem68 = new DevExpress.Utils.ToolTipSeparatorItem();

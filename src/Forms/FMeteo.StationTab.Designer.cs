@@ -784,11 +784,11 @@ namespace LanreRa.DevicePlugIn.Forms {
             this.seStationHeight.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seStationHeight.Location = new System.Drawing.Point(303, 109);
             this.seStationHeight.Name = "seStationHeight";
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
+			this.InitializeWindTab();
+			this.InitializeBrightnessTwilightTabs();
+			this.InitializeRainTempTabs();
+			this.InitializeHumidityAirPressureTabs();
+			this.InitializeSunPosTab();
 		}
 
 		#endregion

@@ -7,7 +7,7 @@ namespace LanreRa.DevicePlugIn.Forms
 {
     public partial class FMeteo : FTemplate 
     {
-        private void InitializeComponentPart6()
+        private void InitializeSunPosTab()
         {
             DevExpress.Utils.SuperToolTip superToolTip71 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem141 = new DevExpress.Utils.ToolTipTitleItem();

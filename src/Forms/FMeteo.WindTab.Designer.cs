@@ -18,7 +18,7 @@ namespace LanreRa.DevicePlugIn.Forms
         /// Lays out the settings editors. Decimal bits with flag 65536 mean one decimal place, so
         /// MaxValue {65535,…} is 6553.5 s and Increment {1,…} is 0.1 s.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeWindTab()
         {
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();
