@@ -81,14 +81,10 @@ namespace LanreRa.DevicePlugIn.Forms {
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem115 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipSeparatorItem toolTipSeparatorItem116 = new DevExpress.Utils.ToolTipSeparatorItem();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem117 = new DevExpress.Utils.ToolTipTitleItem();
-            int[] rowVals_620 = { 1, 0, 0, 65536 };
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_620 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seFrostMinDelta.Properties.Buttons.AddRange(buttons_620);
-            this.seFrostMinDelta.Properties.Increment = new decimal(rowVals_620);
-            int[] rowVals_637 = { 32767, 0, 0, 131072 };
-            this.seFrostMinDelta.Properties.MaxValue = new decimal(rowVals_637);
-            int[] rowVals_654 = { 27317, 0, 0, -2147352576 };
-            this.seFrostMinDelta.Properties.MinValue = new decimal(rowVals_654);
+            this.seFrostMinDelta.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seFrostMinDelta.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seFrostMinDelta.Properties.MaxValue = new decimal(new int[] { 32767, 0, 0, 131072 });
+            this.seFrostMinDelta.Properties.MinValue = new decimal(new int[] { 27317, 0, 0, -2147352576 });
             this.seFrostMinDelta.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem67.Text = "Configurazione";
             toolTipTitleItem69.LeftIndent = 6;
@@ -122,20 +118,15 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seFrostLowLimit
             // 
-            int[] rowVals_787 = { 1, 0, 0, 0 };
-            this.seFrostLowLimit.EditValue = new decimal(rowVals_787);
+            this.seFrostLowLimit.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seFrostLowLimit.Location = new System.Drawing.Point(360, 123);
             this.seFrostLowLimit.Name = "seFrostLowLimit";
             this.seFrostLowLimit.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seFrostLowLimit.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_811 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seFrostLowLimit.Properties.Buttons.AddRange(buttons_811);
-            int[] rowVals_712 = { 1, 0, 0, 65536 };
-            this.seFrostLowLimit.Properties.Increment = new decimal(rowVals_712);
-            int[] rowVals_729 = { 32767, 0, 0, 131072 };
-            this.seFrostLowLimit.Properties.MaxValue = new decimal(rowVals_729);
-            int[] rowVals_746 = { 27317, 0, 0, -2147352576 };
-            this.seFrostLowLimit.Properties.MinValue = new decimal(rowVals_746);
+            this.seFrostLowLimit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seFrostLowLimit.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seFrostLowLimit.Properties.MaxValue = new decimal(new int[] { 32767, 0, 0, 131072 });
+            this.seFrostLowLimit.Properties.MinValue = new decimal(new int[] { 27317, 0, 0, -2147352576 });
             this.seFrostLowLimit.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem70.Text = "Configurazione";
             toolTipTitleItem72.LeftIndent = 6;
@@ -203,18 +194,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMaxSendT_Frost
             // 
-            int[] rowVals_895 = { 1, 0, 0, 0 };
-            this.seMaxSendT_Frost.EditValue = new decimal(rowVals_895);
+            this.seMaxSendT_Frost.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMaxSendT_Frost.Location = new System.Drawing.Point(282, 71);
             this.seMaxSendT_Frost.Name = "seMaxSendT_Frost";
             this.seMaxSendT_Frost.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMaxSendT_Frost.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_916 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMaxSendT_Frost.Properties.Buttons.AddRange(buttons_916);
-            int[] rowVals_820 = { 1, 0, 0, 65536 };
-            this.seMaxSendT_Frost.Properties.Increment = new decimal(rowVals_820);
-            int[] rowVals_837 = { 65535, 0, 0, 65536 };
-            this.seMaxSendT_Frost.Properties.MaxValue = new decimal(rowVals_837);
+            this.seMaxSendT_Frost.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMaxSendT_Frost.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMaxSendT_Frost.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMaxSendT_Frost.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem79.Text = "Configurazione";
             toolTipTitleItem81.LeftIndent = 6;
@@ -296,18 +283,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMaxSendT_Rain
             // 
-            int[] rowVals_1003 = { 1, 0, 0, 0 };
-            this.seMaxSendT_Rain.EditValue = new decimal(rowVals_1003);
+            this.seMaxSendT_Rain.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMaxSendT_Rain.Location = new System.Drawing.Point(282, 71);
             this.seMaxSendT_Rain.Name = "seMaxSendT_Rain";
             this.seMaxSendT_Rain.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMaxSendT_Rain.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1024 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMaxSendT_Rain.Properties.Buttons.AddRange(buttons_1024);
-            int[] rowVals_928 = { 1, 0, 0, 65536 };
-            this.seMaxSendT_Rain.Properties.Increment = new decimal(rowVals_928);
-            int[] rowVals_945 = { 65535, 0, 0, 65536 };
-            this.seMaxSendT_Rain.Properties.MaxValue = new decimal(rowVals_945);
+            this.seMaxSendT_Rain.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMaxSendT_Rain.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMaxSendT_Rain.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMaxSendT_Rain.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem88.Text = "Configurazione";
             toolTipTitleItem90.LeftIndent = 6;
@@ -377,18 +360,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMaxSendT_DewPoint
             // 
-            int[] rowVals_1111 = { 1, 0, 0, 0 };
-            this.seMaxSendT_DewPoint.EditValue = new decimal(rowVals_1111);
+            this.seMaxSendT_DewPoint.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMaxSendT_DewPoint.Location = new System.Drawing.Point(282, 85);
             this.seMaxSendT_DewPoint.Name = "seMaxSendT_DewPoint";
             this.seMaxSendT_DewPoint.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMaxSendT_DewPoint.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1132 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMaxSendT_DewPoint.Properties.Buttons.AddRange(buttons_1132);
-            int[] rowVals_1036 = { 1, 0, 0, 65536 };
-            this.seMaxSendT_DewPoint.Properties.Increment = new decimal(rowVals_1036);
-            int[] rowVals_1053 = { 65535, 0, 0, 65536 };
-            this.seMaxSendT_DewPoint.Properties.MaxValue = new decimal(rowVals_1053);
+            this.seMaxSendT_DewPoint.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMaxSendT_DewPoint.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMaxSendT_DewPoint.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMaxSendT_DewPoint.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem91.Text = "Configurazione";
             toolTipTitleItem93.LeftIndent = 6;
@@ -422,18 +401,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMinSendT_DewPoint
             // 
-            int[] rowVals_1195 = { 1, 0, 0, 0 };
-            this.seMinSendT_DewPoint.EditValue = new decimal(rowVals_1195);
+            this.seMinSendT_DewPoint.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMinSendT_DewPoint.Location = new System.Drawing.Point(282, 59);
             this.seMinSendT_DewPoint.Name = "seMinSendT_DewPoint";
             this.seMinSendT_DewPoint.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMinSendT_DewPoint.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1216 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMinSendT_DewPoint.Properties.Buttons.AddRange(buttons_1216);
-            int[] rowVals_1120 = { 1, 0, 0, 65536 };
-            this.seMinSendT_DewPoint.Properties.Increment = new decimal(rowVals_1120);
-            int[] rowVals_1137 = { 65535, 0, 0, 65536 };
-            this.seMinSendT_DewPoint.Properties.MaxValue = new decimal(rowVals_1137);
+            this.seMinSendT_DewPoint.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMinSendT_DewPoint.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMinSendT_DewPoint.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMinSendT_DewPoint.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem94.Text = "Configurazione";
             toolTipTitleItem96.LeftIndent = 6;
@@ -457,18 +432,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMinDelta_DewPoint
             // 
-            int[] rowVals_1293 = { 1, 0, 0, 0 };
-            this.seMinDelta_DewPoint.EditValue = new decimal(rowVals_1293);
+            this.seMinDelta_DewPoint.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMinDelta_DewPoint.Location = new System.Drawing.Point(282, 33);
             this.seMinDelta_DewPoint.Name = "seMinDelta_DewPoint";
             this.seMinDelta_DewPoint.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMinDelta_DewPoint.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1314 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMinDelta_DewPoint.Properties.Buttons.AddRange(buttons_1314);
-            int[] rowVals_1218 = { 1, 0, 0, 65536 };
-            this.seMinDelta_DewPoint.Properties.Increment = new decimal(rowVals_1218);
-            int[] rowVals_1235 = { 32766, 0, 0, 131072 };
-            this.seMinDelta_DewPoint.Properties.MaxValue = new decimal(rowVals_1235);
+            this.seMinDelta_DewPoint.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMinDelta_DewPoint.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMinDelta_DewPoint.Properties.MaxValue = new decimal(new int[] { 32766, 0, 0, 131072 });
             this.seMinDelta_DewPoint.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem97.Text = "Configurazione";
             toolTipTitleItem99.LeftIndent = 6;
@@ -548,18 +519,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMaxSendT_Temp
             // 
-            int[] rowVals_1411 = { 1, 0, 0, 0 };
-            this.seMaxSendT_Temp.EditValue = new decimal(rowVals_1411);
+            this.seMaxSendT_Temp.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMaxSendT_Temp.Location = new System.Drawing.Point(282, 85);
             this.seMaxSendT_Temp.Name = "seMaxSendT_Temp";
             this.seMaxSendT_Temp.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMaxSendT_Temp.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1432 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMaxSendT_Temp.Properties.Buttons.AddRange(buttons_1432);
-            int[] rowVals_1336 = { 1, 0, 0, 65536 };
-            this.seMaxSendT_Temp.Properties.Increment = new decimal(rowVals_1336);
-            int[] rowVals_1353 = { 65535, 0, 0, 65536 };
-            this.seMaxSendT_Temp.Properties.MaxValue = new decimal(rowVals_1353);
+            this.seMaxSendT_Temp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMaxSendT_Temp.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMaxSendT_Temp.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMaxSendT_Temp.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem103.Text = "Configurazione";
             toolTipTitleItem105.LeftIndent = 6;
@@ -593,18 +560,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMinSendT_Temp
             // 
-            int[] rowVals_1491 = { 1, 0, 0, 0 };
-            this.seMinSendT_Temp.EditValue = new decimal(rowVals_1491);
+            this.seMinSendT_Temp.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMinSendT_Temp.Location = new System.Drawing.Point(282, 59);
             this.seMinSendT_Temp.Name = "seMinSendT_Temp";
             this.seMinSendT_Temp.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMinSendT_Temp.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1512 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMinSendT_Temp.Properties.Buttons.AddRange(buttons_1512);
-            int[] rowVals_1416 = { 1, 0, 0, 65536 };
-            this.seMinSendT_Temp.Properties.Increment = new decimal(rowVals_1416);
-            int[] rowVals_1433 = { 65535, 0, 0, 65536 };
-            this.seMinSendT_Temp.Properties.MaxValue = new decimal(rowVals_1433);
+            this.seMinSendT_Temp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMinSendT_Temp.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMinSendT_Temp.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMinSendT_Temp.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem106.Text = "Configurazione";
             toolTipTitleItem108.LeftIndent = 6;
@@ -628,18 +591,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMinDelta_Temp
             // 
-            int[] rowVals_1589 = { 1, 0, 0, 0 };
-            this.seMinDelta_Temp.EditValue = new decimal(rowVals_1589);
+            this.seMinDelta_Temp.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMinDelta_Temp.Location = new System.Drawing.Point(282, 33);
             this.seMinDelta_Temp.Name = "seMinDelta_Temp";
             this.seMinDelta_Temp.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMinDelta_Temp.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1610 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMinDelta_Temp.Properties.Buttons.AddRange(buttons_1610);
-            int[] rowVals_1514 = { 1, 0, 0, 65536 };
-            this.seMinDelta_Temp.Properties.Increment = new decimal(rowVals_1514);
-            int[] rowVals_1531 = { 32766, 0, 0, 131072 };
-            this.seMinDelta_Temp.Properties.MaxValue = new decimal(rowVals_1531);
+            this.seMinDelta_Temp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMinDelta_Temp.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMinDelta_Temp.Properties.MaxValue = new decimal(new int[] { 32766, 0, 0, 131072 });
             this.seMinDelta_Temp.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem109.Text = "Configurazione";
             toolTipTitleItem111.LeftIndent = 6;
@@ -727,18 +686,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMaxSendT_AbsHumidity
             // 
-            int[] rowVals_1711 = { 1, 0, 0, 0 };
-            this.seMaxSendT_AbsHumidity.EditValue = new decimal(rowVals_1711);
+            this.seMaxSendT_AbsHumidity.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMaxSendT_AbsHumidity.Location = new System.Drawing.Point(282, 85);
             this.seMaxSendT_AbsHumidity.Name = "seMaxSendT_AbsHumidity";
             this.seMaxSendT_AbsHumidity.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMaxSendT_AbsHumidity.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1732 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMaxSendT_AbsHumidity.Properties.Buttons.AddRange(buttons_1732);
-            int[] rowVals_1636 = { 1, 0, 0, 65536 };
-            this.seMaxSendT_AbsHumidity.Properties.Increment = new decimal(rowVals_1636);
-            int[] rowVals_1653 = { 65535, 0, 0, 65536 };
-            this.seMaxSendT_AbsHumidity.Properties.MaxValue = new decimal(rowVals_1653);
+            this.seMaxSendT_AbsHumidity.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMaxSendT_AbsHumidity.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMaxSendT_AbsHumidity.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMaxSendT_AbsHumidity.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem115.Text = "Configurazione";
             toolTipTitleItem117.LeftIndent = 6;
@@ -772,18 +727,14 @@ namespace LanreRa.DevicePlugIn.Forms {
             // 
             // seMinSendT_AbsHumidity
             // 
-            int[] rowVals_1791 = { 1, 0, 0, 0 };
-            this.seMinSendT_AbsHumidity.EditValue = new decimal(rowVals_1791);
+            this.seMinSendT_AbsHumidity.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.seMinSendT_AbsHumidity.Location = new System.Drawing.Point(282, 59);
             this.seMinSendT_AbsHumidity.Name = "seMinSendT_AbsHumidity";
             this.seMinSendT_AbsHumidity.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.seMinSendT_AbsHumidity.Properties.Appearance.Options.UseFont = true;
-            DevExpress.XtraEditors.Controls.EditorButton[] buttons_1812 = new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()};
-            this.seMinSendT_AbsHumidity.Properties.Buttons.AddRange(buttons_1812);
-            int[] rowVals_1716 = { 1, 0, 0, 65536 };
-            this.seMinSendT_AbsHumidity.Properties.Increment = new decimal(rowVals_1716);
-            int[] rowVals_1733 = { 65535, 0, 0, 65536 };
-            this.seMinSendT_AbsHumidity.Properties.MaxValue = new decimal(rowVals_1733);
+            this.seMinSendT_AbsHumidity.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.seMinSendT_AbsHumidity.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.seMinSendT_AbsHumidity.Properties.MaxValue = new decimal(new int[] { 65535, 0, 0, 65536 });
             this.seMinSendT_AbsHumidity.Size = new System.Drawing.Size(75, 20);
         }
     }
