@@ -76,18 +76,6 @@ namespace LanreRa.DevicePlugIn.Forms
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem83 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipSeparatorItem toolTipSeparatorItem38 = new DevExpress.Utils.ToolTipSeparatorItem();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem84 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.XtraEditors.Controls.EditorButton[] gcFrost_spin_minDelta_button;
-            int[] gcFrost_spin_minDelta_ma;
-            DevExpress.XtraEditors.Controls.EditorButton[] gcFrost_spin_maxSendTime_button;
-            int[] gcFrost_spin_maxSendTime_mi;
-            DevExpress.XtraEditors.Controls.EditorButton[] gcLuxE_spin_minDelta_button;
-            int[] gcLuxE_spin_minDelta_ma;
-            DevExpress.XtraEditors.Controls.EditorButton[] gcLuxE_spin_maxSendTime_button;
-            int[] gcLuxE_spin_maxSendTime_mi;
-            DevExpress.XtraEditors.Controls.EditorButton[] gcTwilight_spin_minDelta_button;
-            int[] gcTwilight_spin_minDelta_ma;
-            DevExpress.XtraEditors.Controls.EditorButton[] gcTwilight_spin_maxSendTime_button;
-            int[] gcTwilight_spin_maxSendTime_mi;
             toolTipTitleItem53.Text = "Configurazione";
             toolTipTitleItem54.LeftIndent = 6;
             toolTipTitleItem54.Text = "\r\nUCPTlogger.DataLogger.MeteoMask.Lux_W";
@@ -139,20 +127,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMaxSendT_LuxW.Name = "seMaxSendT_LuxW";
             seMaxSendT_LuxW.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMaxSendT_LuxW.Properties.Appearance.Options.UseFont = true;
-            gcFrost_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMaxSendT_LuxW.Properties.Buttons.AddRange(gcFrost_spin_maxSendTime_button);
+            seMaxSendT_LuxW.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMaxSendT_LuxW.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcFrost_spin_maxSendTime_mi = new int[] {
+            seMaxSendT_LuxW.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMaxSendT_LuxW.Properties.MaxValue = new decimal(gcFrost_spin_maxSendTime_mi);
+            65536});
             seMaxSendT_LuxW.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem55.Text = "Configurazione";
             toolTipTitleItem56.LeftIndent = 6;
@@ -195,20 +181,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinSendT_LuxW.Name = "seMinSendT_LuxW";
             seMinSendT_LuxW.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinSendT_LuxW.Properties.Appearance.Options.UseFont = true;
-            gcFrost_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinSendT_LuxW.Properties.Buttons.AddRange(gcFrost_spin_maxSendTime_button);
+            seMinSendT_LuxW.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinSendT_LuxW.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcFrost_spin_maxSendTime_mi = new int[] {
+            seMinSendT_LuxW.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMinSendT_LuxW.Properties.MaxValue = new decimal(gcFrost_spin_maxSendTime_mi);
+            65536});
             seMinSendT_LuxW.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem57.Text = "Configurazione";
             toolTipTitleItem58.LeftIndent = 6;
@@ -241,17 +225,15 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinDelta_LuxW.Name = "seMinDelta_LuxW";
             seMinDelta_LuxW.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinDelta_LuxW.Properties.Appearance.Options.UseFont = true;
-            gcFrost_spin_minDelta_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinDelta_LuxW.Properties.Buttons.AddRange(gcFrost_spin_minDelta_button);
+            seMinDelta_LuxW.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinDelta_LuxW.Properties.IsFloatValue = false;
             seMinDelta_LuxW.Properties.Mask.EditMask = "N00";
-            gcFrost_spin_minDelta_ma = new int[] {
+            seMinDelta_LuxW.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            0};
-            seMinDelta_LuxW.Properties.MaxValue = new decimal(gcFrost_spin_minDelta_ma);
+            0});
             seMinDelta_LuxW.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem59.Text = "Configurazione";
             toolTipTitleItem60.LeftIndent = 6;
@@ -340,20 +322,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMaxSendT_LuxE.Name = "seMaxSendT_LuxE";
             seMaxSendT_LuxE.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMaxSendT_LuxE.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMaxSendT_LuxE.Properties.Buttons.AddRange(gcLuxE_spin_maxSendTime_button);
+            seMaxSendT_LuxE.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMaxSendT_LuxE.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcLuxE_spin_maxSendTime_mi = new int[] {
+            seMaxSendT_LuxE.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMaxSendT_LuxE.Properties.MaxValue = new decimal(gcLuxE_spin_maxSendTime_mi);
+            65536});
             seMaxSendT_LuxE.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem63.Text = "Configurazione";
             toolTipTitleItem64.LeftIndent = 6;
@@ -396,20 +376,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinSendT_LuxE.Name = "seMinSendT_LuxE";
             seMinSendT_LuxE.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinSendT_LuxE.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinSendT_LuxE.Properties.Buttons.AddRange(gcLuxE_spin_maxSendTime_button);
+            seMinSendT_LuxE.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinSendT_LuxE.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcLuxE_spin_maxSendTime_mi = new int[] {
+            seMinSendT_LuxE.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMinSendT_LuxE.Properties.MaxValue = new decimal(gcLuxE_spin_maxSendTime_mi);
+            65536});
             seMinSendT_LuxE.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem65.Text = "Configurazione";
             toolTipTitleItem66.LeftIndent = 6;
@@ -442,17 +420,15 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinDelta_LuxE.Name = "seMinDelta_LuxE";
             seMinDelta_LuxE.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinDelta_LuxE.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_minDelta_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinDelta_LuxE.Properties.Buttons.AddRange(gcLuxE_spin_minDelta_button);
+            seMinDelta_LuxE.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinDelta_LuxE.Properties.IsFloatValue = false;
             seMinDelta_LuxE.Properties.Mask.EditMask = "N00";
-            gcLuxE_spin_minDelta_ma = new int[] {
+            seMinDelta_LuxE.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            0};
-            seMinDelta_LuxE.Properties.MaxValue = new decimal(gcLuxE_spin_minDelta_ma);
+            0});
             seMinDelta_LuxE.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem67.Text = "Configurazione";
             toolTipTitleItem68.LeftIndent = 6;
@@ -541,20 +517,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMaxSendT_LuxS.Name = "seMaxSendT_LuxS";
             seMaxSendT_LuxS.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMaxSendT_LuxS.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMaxSendT_LuxS.Properties.Buttons.AddRange(gcLuxE_spin_maxSendTime_button);
+            seMaxSendT_LuxS.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMaxSendT_LuxS.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcLuxE_spin_maxSendTime_mi = new int[] {
+            seMaxSendT_LuxS.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMaxSendT_LuxS.Properties.MaxValue = new decimal(gcLuxE_spin_maxSendTime_mi);
+            65536});
             seMaxSendT_LuxS.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem71.Text = "Configurazione";
             toolTipTitleItem72.LeftIndent = 6;
@@ -597,20 +571,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinSendT_LuxS.Name = "seMinSendT_LuxS";
             seMinSendT_LuxS.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinSendT_LuxS.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinSendT_LuxS.Properties.Buttons.AddRange(gcLuxE_spin_maxSendTime_button);
+            seMinSendT_LuxS.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinSendT_LuxS.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcLuxE_spin_maxSendTime_mi = new int[] {
+            seMinSendT_LuxS.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMinSendT_LuxS.Properties.MaxValue = new decimal(gcLuxE_spin_maxSendTime_mi);
+            65536});
             seMinSendT_LuxS.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem73.Text = "Configurazione";
             toolTipTitleItem74.LeftIndent = 6;
@@ -643,17 +615,15 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinDelta_LuxS.Name = "seMinDelta_LuxS";
             seMinDelta_LuxS.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinDelta_LuxS.Properties.Appearance.Options.UseFont = true;
-            gcLuxE_spin_minDelta_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinDelta_LuxS.Properties.Buttons.AddRange(gcLuxE_spin_minDelta_button);
+            seMinDelta_LuxS.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinDelta_LuxS.Properties.IsFloatValue = false;
             seMinDelta_LuxS.Properties.Mask.EditMask = "N00";
-            gcLuxE_spin_minDelta_ma = new int[] {
+            seMinDelta_LuxS.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            0};
-            seMinDelta_LuxS.Properties.MaxValue = new decimal(gcLuxE_spin_minDelta_ma);
+            0});
             seMinDelta_LuxS.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem75.Text = "Configurazione";
             toolTipTitleItem76.LeftIndent = 6;
@@ -749,20 +719,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMaxSendT_Twilight.Name = "seMaxSendT_Twilight";
             seMaxSendT_Twilight.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMaxSendT_Twilight.Properties.Appearance.Options.UseFont = true;
-            gcTwilight_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMaxSendT_Twilight.Properties.Buttons.AddRange(gcTwilight_spin_maxSendTime_button);
+            seMaxSendT_Twilight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMaxSendT_Twilight.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcTwilight_spin_maxSendTime_mi = new int[] {
+            seMaxSendT_Twilight.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMaxSendT_Twilight.Properties.MaxValue = new decimal(gcTwilight_spin_maxSendTime_mi);
+            65536});
             seMaxSendT_Twilight.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem79.Text = "Configurazione";
             toolTipTitleItem80.LeftIndent = 6;
@@ -805,20 +773,18 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinSendT_Twilight.Name = "seMinSendT_Twilight";
             seMinSendT_Twilight.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinSendT_Twilight.Properties.Appearance.Options.UseFont = true;
-            gcTwilight_spin_maxSendTime_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinSendT_Twilight.Properties.Buttons.AddRange(gcTwilight_spin_maxSendTime_button);
+            seMinSendT_Twilight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinSendT_Twilight.Properties.Increment = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            gcTwilight_spin_maxSendTime_mi = new int[] {
+            seMinSendT_Twilight.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            65536};
-            seMinSendT_Twilight.Properties.MaxValue = new decimal(gcTwilight_spin_maxSendTime_mi);
+            65536});
             seMinSendT_Twilight.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem81.Text = "Configurazione";
             toolTipTitleItem82.LeftIndent = 6;
@@ -851,17 +817,15 @@ namespace LanreRa.DevicePlugIn.Forms
             seMinDelta_Twilight.Name = "seMinDelta_Twilight";
             seMinDelta_Twilight.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             seMinDelta_Twilight.Properties.Appearance.Options.UseFont = true;
-            gcTwilight_spin_minDelta_button = new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton()};
-            seMinDelta_Twilight.Properties.Buttons.AddRange(gcTwilight_spin_minDelta_button);
+            seMinDelta_Twilight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
             seMinDelta_Twilight.Properties.IsFloatValue = false;
             seMinDelta_Twilight.Properties.Mask.EditMask = "N00";
-            gcTwilight_spin_minDelta_ma = new int[] {
+            seMinDelta_Twilight.Properties.MaxValue = new decimal(new int[] {
             65535,
             0,
             0,
-            0};
-            seMinDelta_Twilight.Properties.MaxValue = new decimal(gcTwilight_spin_minDelta_ma);
+            0});
             seMinDelta_Twilight.Size = new System.Drawing.Size(75, 20);
             toolTipTitleItem83.Text = "Configurazione";
             toolTipTitleItem84.LeftIndent = 6;
