@@ -46,10 +46,10 @@ namespace LanreRa.DevicePlugIn.Forms
             seScaleFactor.Value = (decimal)m_Parent.cpStationConfig.BrightnessScaleFactor;
 
             // StationTimes
-            seStationStatusMaxSendT.Value = (decimal)m_Parent.cpStationStatusMaxSendT.Value;
-            seMeteoDataMaxSendT.Value = (decimal)m_Parent.cpMeteoDataMaxSendT.Value;
-            seGeoDataMaxSendT.Value = (decimal)m_Parent.cpGeoDataMaxSendT.Value;
-            seTimeDateMaxSendT.Value = (decimal)m_Parent.cpUpdateRate.Value;
+            seStationStatusMaxSendT.Value = m_Parent.cpStationStatusMaxSendT.Value;
+            seMeteoDataMaxSendT.Value = m_Parent.cpMeteoDataMaxSendT.Value;
+            seGeoDataMaxSendT.Value = m_Parent.cpGeoDataMaxSendT.Value;
+            seTimeDateMaxSendT.Value = m_Parent.cpUpdateRate.Value;
 
             //Time Zone
             Utility.InitComboBox(m_Parent.cpTimeZone.TimeZone, ref cbTimeZone);
@@ -76,93 +76,93 @@ namespace LanreRa.DevicePlugIn.Forms
             ceLogSunPosition.Checked = m_Parent.cpLogger.meteoMask.SunPosition;            
 
             //Wind (Speed)
-            seMaxSendT_WindSpeed.Value = (decimal)m_Parent.cpWindMaxSendT.Value;
-            seMinSendT_WindSpeed.Value = (decimal)m_Parent.cpWindMinSendT.Value;
-            seMinDelta_WindSpeed.Value = (decimal)m_Parent.cpWindMinDelta.Value;
+            seMaxSendT_WindSpeed.Value = m_Parent.cpWindMaxSendT.Value;
+            seMinSendT_WindSpeed.Value = m_Parent.cpWindMinSendT.Value;
+            seMinDelta_WindSpeed.Value = m_Parent.cpWindMinDelta.Value;
 
             //Wind-Dir
-            seMaxSendT_WindDir.Value = (decimal)m_Parent.cpWindDirMaxSendT.Value;
-            seMinSendT_WindDir.Value = (decimal)m_Parent.cpWindDirMinSendT.Value;
-            seMinDelta_WindDir.Value = (decimal)m_Parent.cpWindDirMinDelta.Value;
+            seMaxSendT_WindDir.Value = m_Parent.cpWindDirMaxSendT.Value;
+            seMinSendT_WindDir.Value = m_Parent.cpWindDirMinSendT.Value;
+            seMinDelta_WindDir.Value = m_Parent.cpWindDirMinDelta.Value;
 
             //Brightness: Lux_S
-            seMaxSendT_LuxS.Value = (decimal)m_Parent.cpLux_S_MaxSendT.Value;
-            seMinSendT_LuxS.Value = (decimal)m_Parent.cpLux_S_MinSendT.Value;
-            seMinDelta_LuxS.Value = (decimal)m_Parent.cpLux_S_MinDelta.Value;
+            seMaxSendT_LuxS.Value = m_Parent.cpLux_S_MaxSendT.Value;
+            seMinSendT_LuxS.Value = m_Parent.cpLux_S_MinSendT.Value;
+            seMinDelta_LuxS.Value = m_Parent.cpLux_S_MinDelta.Value;
 
             //Brightness: Lux_E
-            seMaxSendT_LuxE.Value = (decimal)m_Parent.cpLux_E_MaxSendT.Value;
-            seMinSendT_LuxE.Value = (decimal)m_Parent.cpLux_E_MinSendT.Value;
-            seMinDelta_LuxE.Value = (decimal)m_Parent.cpLux_E_MinDelta.Value;
+            seMaxSendT_LuxE.Value = m_Parent.cpLux_E_MaxSendT.Value;
+            seMinSendT_LuxE.Value = m_Parent.cpLux_E_MinSendT.Value;
+            seMinDelta_LuxE.Value = m_Parent.cpLux_E_MinDelta.Value;
 
             //Brightness: Lux_W
-            seMaxSendT_LuxW.Value = (decimal)m_Parent.cpLux_W_MaxSendT.Value;
-            seMinSendT_LuxW.Value = (decimal)m_Parent.cpLux_W_MinSendT.Value;
-            seMinDelta_LuxW.Value = (decimal)m_Parent.cpLux_W_MinDelta.Value;
+            seMaxSendT_LuxW.Value = m_Parent.cpLux_W_MaxSendT.Value;
+            seMinSendT_LuxW.Value = m_Parent.cpLux_W_MinSendT.Value;
+            seMinDelta_LuxW.Value = m_Parent.cpLux_W_MinDelta.Value;
 
             //Brightness: Lux_N
-            seMaxSendT_LuxN.Value = (decimal)m_Parent.cpLux_N_MaxSendT.Value;
-            seMinSendT_LuxN.Value = (decimal)m_Parent.cpLux_N_MinSendT.Value;
-            seMinDelta_LuxN.Value = (decimal)m_Parent.cpLux_N_MinDelta.Value;
+            seMaxSendT_LuxN.Value = m_Parent.cpLux_N_MaxSendT.Value;
+            seMinSendT_LuxN.Value = m_Parent.cpLux_N_MinSendT.Value;
+            seMinDelta_LuxN.Value = m_Parent.cpLux_N_MinDelta.Value;
 
             //Twilight
-            seMaxSendT_Twilight.Value = (decimal)m_Parent.cpTwilightMaxSendT.Value;
-            seMinSendT_Twilight.Value = (decimal)m_Parent.cpTwilightMinSendT.Value;
-            seMinDelta_Twilight.Value = (decimal)m_Parent.cpTwilightMinDelta.Value;
+            seMaxSendT_Twilight.Value = m_Parent.cpTwilightMaxSendT.Value;
+            seMinSendT_Twilight.Value = m_Parent.cpTwilightMinSendT.Value;
+            seMinDelta_Twilight.Value = m_Parent.cpTwilightMinDelta.Value;
 
             //Rain:
-            seMaxSendT_Rain.Value = (decimal)m_Parent.cpRainMaxSendT.Value;
+            seMaxSendT_Rain.Value = m_Parent.cpRainMaxSendT.Value;
             ceRainInvertOut.Checked = ( (m_Parent.cpRainInvertOut.Value == 0) ? false : true );
 
             //Frost
-            seMaxSendT_Frost.Value = (decimal)m_Parent.cpFrostMaxSendT.Value;
+            seMaxSendT_Frost.Value = m_Parent.cpFrostMaxSendT.Value;
             ceFrostInvertOut.Checked = ( (m_Parent.cpFrostInvertOut.Value == 0) ? false : true );
-            seFrostLowLimit.Value = (decimal)m_Parent.cpFrostLowLimitTemp.Value;
-            seFrostMinDelta.Value = (decimal)m_Parent.cpFrostMinDeltaTemp.Value;
+            seFrostLowLimit.Value = m_Parent.cpFrostLowLimitTemp.Value;
+            seFrostMinDelta.Value = m_Parent.cpFrostMinDeltaTemp.Value;
 
             //Temperatur            
-            seMaxSendT_Temp.Value = (decimal)m_Parent.cpTempMaxSendT.Value;            
-            seMinSendT_Temp.Value = (decimal)m_Parent.cpTempMinSendT.Value;
-            seMinDelta_Temp.Value = (decimal)m_Parent.cpTempMinDelta.Value;
+            seMaxSendT_Temp.Value = m_Parent.cpTempMaxSendT.Value;            
+            seMinSendT_Temp.Value = m_Parent.cpTempMinSendT.Value;
+            seMinDelta_Temp.Value = m_Parent.cpTempMinDelta.Value;
             //Taupunkttemperatur            
-            seMaxSendT_DewPoint.Value = (decimal)m_Parent.cpDewPointMaxSendT.Value;            
-            seMinSendT_DewPoint.Value = (decimal)m_Parent.cpDewPointMinSendT.Value;
-            seMinDelta_DewPoint.Value = (decimal)m_Parent.cpDewPointMinDelta.Value;
+            seMaxSendT_DewPoint.Value = m_Parent.cpDewPointMaxSendT.Value;            
+            seMinSendT_DewPoint.Value = m_Parent.cpDewPointMinSendT.Value;
+            seMinDelta_DewPoint.Value = m_Parent.cpDewPointMinDelta.Value;
 
             //GlobalRadiation
-            seMaxSendT_GlobalRad.Value = (decimal)m_Parent.cpGlobalRadMaxSendT.Value;            
-            seMinSendT_GlobalRad.Value = (decimal)m_Parent.cpGlobalRadMinSendT.Value;
-            seMinDelta_GlobalRad.Value = (decimal)m_Parent.cpGlobalRadMinDelta.Value;
+            seMaxSendT_GlobalRad.Value = m_Parent.cpGlobalRadMaxSendT.Value;            
+            seMinSendT_GlobalRad.Value = m_Parent.cpGlobalRadMinSendT.Value;
+            seMinDelta_GlobalRad.Value = m_Parent.cpGlobalRadMinDelta.Value;
 
 
             //RelHumidity
-            seMaxSendT_RelHumidity.Value = (decimal)m_Parent.cpRelHumidityMaxSendT.Value;            
-            seMinSendT_RelHumidity.Value = (decimal)m_Parent.cpRelHumidityMinSendT.Value;
-            seMinDelta_RelHumidity.Value = (decimal)m_Parent.cpRelHumidityMinDelta.Value;
+            seMaxSendT_RelHumidity.Value = m_Parent.cpRelHumidityMaxSendT.Value;            
+            seMinSendT_RelHumidity.Value = m_Parent.cpRelHumidityMinSendT.Value;
+            seMinDelta_RelHumidity.Value = m_Parent.cpRelHumidityMinDelta.Value;
 
             //AbsHumidity
-            seMaxSendT_AbsHumidity.Value = (decimal)m_Parent.cpAbsHumidityMaxSendT.Value;            
-            seMinSendT_AbsHumidity.Value = (decimal)m_Parent.cpAbsHumidityMinSendT.Value;
-            seMinDelta_AbsHumidity.Value = (decimal)m_Parent.cpAbsHumidityMinDelta.Value;
+            seMaxSendT_AbsHumidity.Value = m_Parent.cpAbsHumidityMaxSendT.Value;            
+            seMinSendT_AbsHumidity.Value = m_Parent.cpAbsHumidityMinSendT.Value;
+            seMinDelta_AbsHumidity.Value = m_Parent.cpAbsHumidityMinDelta.Value;
 
             //RelAirPress
-            seMaxSendT_RelAirPress.Value = (decimal)m_Parent.cpRelAirPressMaxSendT.Value;            
-            seMinSendT_RelAirPress.Value = (decimal)m_Parent.cpRelAirPressMinSendT.Value;
-            seMinDelta_RelAirPress.Value = (decimal)m_Parent.cpRelAirPressMinDelta.Value;
+            seMaxSendT_RelAirPress.Value = m_Parent.cpRelAirPressMaxSendT.Value;            
+            seMinSendT_RelAirPress.Value = m_Parent.cpRelAirPressMinSendT.Value;
+            seMinDelta_RelAirPress.Value = m_Parent.cpRelAirPressMinDelta.Value;
 
             //AbsAirPress
-            seMaxSendT_AbsAirPress.Value = (decimal)m_Parent.cpAbsAirPressMaxSendT.Value;            
-            seMinSendT_AbsAirPress.Value = (decimal)m_Parent.cpAbsAirPressMinSendT.Value;
-            seMinDelta_AbsAirPress.Value = (decimal)m_Parent.cpAbsAirPressMinDelta.Value;
+            seMaxSendT_AbsAirPress.Value = m_Parent.cpAbsAirPressMaxSendT.Value;            
+            seMinSendT_AbsAirPress.Value = m_Parent.cpAbsAirPressMinSendT.Value;
+            seMinDelta_AbsAirPress.Value = m_Parent.cpAbsAirPressMinDelta.Value;
 
             //SunPosition
-            seMaxSendT_SunElevation.Value = (decimal)m_Parent.cpSunElevationMaxSendT.Value;            
-            seMinSendT_SunElevation.Value = (decimal)m_Parent.cpSunElevationMinSendT.Value;
-            seMinDelta_SunElevation.Value = (decimal)m_Parent.cpSunElevationMinDelta.Value;            
+            seMaxSendT_SunElevation.Value = m_Parent.cpSunElevationMaxSendT.Value;            
+            seMinSendT_SunElevation.Value = m_Parent.cpSunElevationMinSendT.Value;
+            seMinDelta_SunElevation.Value = m_Parent.cpSunElevationMinDelta.Value;            
             //SunAzimuth
-            seMaxSendT_SunAzimuth.Value = (decimal)m_Parent.cpSunAzimuthMaxSendT.Value;            
-            seMinSendT_SunAzimuth.Value = (decimal)m_Parent.cpSunAzimuthMinSendT.Value;
-            seMinDelta_SunAzimuth.Value = (decimal)m_Parent.cpSunAzimuthMinDelta.Value;
+            seMaxSendT_SunAzimuth.Value = m_Parent.cpSunAzimuthMaxSendT.Value;            
+            seMinSendT_SunAzimuth.Value = m_Parent.cpSunAzimuthMinSendT.Value;
+            seMinDelta_SunAzimuth.Value = m_Parent.cpSunAzimuthMinDelta.Value;
 
             m_Init = false;
             //show selected TabPage
