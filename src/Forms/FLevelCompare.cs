@@ -128,18 +128,18 @@ namespace LanreRa.DevicePlugIn.Forms
             #region SpinEdits
             seHighDelay.Value = m_Parent.cpLevelCompare[m_id].HighDelay;
             seLowDelay.Value = m_Parent.cpLevelCompare[m_id].LowDelay;
-            seWindHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].windSpeed.HighLevel;
-            seWindLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].windSpeed.LowLevel;
+            seWindHigh.Value = m_Parent.cpLevelCompare[m_id].windSpeed.HighLevel;
+            seWindLow.Value = m_Parent.cpLevelCompare[m_id].windSpeed.LowLevel;
             seBrightnessHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].brightness.HighLevel;
             seBrightnessLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].brightness.LowLevel;
-            seTempHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].temperature.HighLevel;
-            seTempLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].temperature.LowLevel;
-            seGlobalRadHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].globalRad.HighLevel;
-            seGlobalRadLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].globalRad.LowLevel;
-            seHumidityHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].humidity.HighLevel;
-            seHumidityLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].humidity.LowLevel;
-            seAirPressHigh.Value = (decimal)m_Parent.cpLevelCompare[m_id].airPressure.HighLevel;
-            seAirPressLow.Value = (decimal)m_Parent.cpLevelCompare[m_id].airPressure.LowLevel;
+            seTempHigh.Value = m_Parent.cpLevelCompare[m_id].temperature.HighLevel;
+            seTempLow.Value = m_Parent.cpLevelCompare[m_id].temperature.LowLevel;
+            seGlobalRadHigh.Value = m_Parent.cpLevelCompare[m_id].globalRad.HighLevel;
+            seGlobalRadLow.Value = m_Parent.cpLevelCompare[m_id].globalRad.LowLevel;
+            seHumidityHigh.Value = m_Parent.cpLevelCompare[m_id].humidity.HighLevel;
+            seHumidityLow.Value = m_Parent.cpLevelCompare[m_id].humidity.LowLevel;
+            seAirPressHigh.Value = m_Parent.cpLevelCompare[m_id].airPressure.HighLevel;
+            seAirPressLow.Value = m_Parent.cpLevelCompare[m_id].airPressure.LowLevel;
             
             
             seMaxSendT_Switch.Value = m_Parent.cpCompSwitchMaxSendT[m_id].Value;
